@@ -1,0 +1,8 @@
+namespace Cyrivan.EnvironmentNs
+{
+    public interface IEnvAgent
+    {
+        void Enter();
+        void Exit();
+    }
+}

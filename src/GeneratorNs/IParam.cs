@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace Cyrivan.GeneratorNs
+{
+    public interface IParam
+    {
+        float GetLuckValue();
+    }
+}

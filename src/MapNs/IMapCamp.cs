@@ -1,0 +1,15 @@
+using Cyrivan.ScenarioNs;
+using UnityEngine;
+
+namespace Cyrivan.MapNs
+{
+	public interface IMapCamp : IMap
+	{
+		/// <summary>
+		/// Same hover and icon members as IMapEngagementEvent.
+		/// </summary>
+		string GetHoverTitle();
+		string GetHoverDesc();
+		string GetIconStr();
+	}
+}

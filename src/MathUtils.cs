@@ -1,0 +1,940 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+public class MathUtils
+{
+	/// <summary>
+	/// A point exactly on the surface counts as outside; the box checks below include their
+	/// boundary.
+	/// </summary>
+	public static bool CheckInsideSphere(Vector3 spherePos, float radius, Vector3 checkPos)
+	{
+		if ((checkPos - spherePos).sqrMagnitude >= radius * radius)
+		{
+			return false;
+		}
+		return true;
+	}
+
+	public static bool CheckInsideBox(Vector3 boxPos, Vector3 bounds, Vector3 checkPos)
+	{
+		if (boxPos.x > checkPos.x + bounds.x / 2f || boxPos.y > checkPos.y + bounds.y / 2f || boxPos.z > checkPos.z + bounds.z / 2f || boxPos.x < checkPos.x - bounds.x / 2f || boxPos.y < checkPos.y - bounds.y / 2f || boxPos.z < checkPos.z - bounds.z / 2f)
+		{
+			return false;
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// Integer division halves odd sizes downward: a size of 5 allows an offset of 2 each way.
+	/// </summary>
+	public static bool CheckInsideBox(int boxPosX, int boxPosY, int boxPosZ, int boundsX, int boundsY, int boundsZ, int checkPosX, int checkPoxY, int checkPosZ)
+	{
+		if (boxPosX > checkPosX + boundsX / 2 || boxPosY > checkPoxY + boundsY / 2 || boxPosZ > checkPosZ + boundsZ / 2 || boxPosX < checkPosX - boundsX / 2 || boxPosY < checkPoxY - boundsY / 2 || boxPosZ < checkPosZ - boundsZ / 2)
+		{
+			return false;
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// Projects the point onto the segment. num is the dot product along the segment and num2 its
+	/// squared length, so num3 is the fraction t in [0,1]. A zero-length segment gives num 0 and
+	/// takes the first branch.
+	/// </summary>
+	public static float PointToSegDist(float x, float y, float x1, float y1, float x2, float y2)
+	{
+		float num = (x2 - x1) * (x - x1) + (y2 - y1) * (y - y1);
+		if (num <= 0f)
+		{
+			return Mathf.Sqrt((x - x1) * (x - x1) + (y - y1) * (y - y1));
+		}
+		float num2 = (x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1);
+		if (num >= num2)
+		{
+			return Mathf.Sqrt((x - x2) * (x - x2) + (y - y2) * (y - y2));
+		}
+		float num3 = num / num2;
+		float num4 = x1 + (x2 - x1) * num3;
+		float num5 = y1 + (y2 - y1) * num3;
+		return Mathf.Sqrt((x - num4) * (x - num4) + (num5 - y) * (num5 - y));
+	}
+
+	/// <summary>
+	/// Wraps only once, so inputs in [-360, 720] land in [0, 360]: -30 becomes 330 and 370 becomes
+	/// 10. 360 stays 360.
+	/// </summary>
+	public static float SafeAngle(float angle)
+	{
+		if (angle < 0f)
+		{
+			angle += 360f;
+		}
+		if (angle > 360f)
+		{
+			angle -= 360f;
+		}
+		return angle;
+	}
+
+	public static Vector3 Safe(Vector3 vec3)
+	{
+		vec3 = new Vector3(SafeAngle(vec3.x), SafeAngle(vec3.y), SafeAngle(vec3.z));
+		return vec3;
+	}
+
+	/// <summary>
+	/// Frame-rate independent exponential approach: exp(-omega*dt) is the share of the gap left
+	/// after this frame. With omega 10 and dt 0.1, about 37% of the distance remains.
+	/// </summary>
+	public static float Step(float current, float target, float omega)
+	{
+		return Mathf.Lerp(target, current, Mathf.Exp(-omega * Time.deltaTime));
+	}
+
+	public static Vector3 Step(Vector3 current, Vector3 target, float omega)
+	{
+		if (target == current)
+		{
+			return current;
+		}
+		return Vector3.Slerp(target, current, Mathf.Exp(-omega * Time.deltaTime));
+	}
+
+	public static Quaternion Step(Quaternion current, Quaternion target, float omega)
+	{
+		if (current == target)
+		{
+			return target;
+		}
+		return Quaternion.Lerp(target, current, Mathf.Exp(-omega * Time.deltaTime));
+	}
+
+	/// <summary>
+	/// omega is the share of the gap closed per omegaTargetInterval. It uses unscaled time, so it
+	/// still moves while time is paused. With omega 0.1 and a 0.032 s frame, 1 - 0.9^2 = 0.19 of
+	/// the gap is closed.
+	/// </summary>
+	public static float LerpByUnscaledDeltaTIme(float current, float target, float omega, float omegaTargetInterval = 0.016f)
+	{
+		return Mathf.Lerp(target, current, 1f - Mathf.Pow(1f - omega, Time.unscaledDeltaTime / omegaTargetInterval));
+	}
+
+	public static Vector3 LerpByUnscaledDeltaTIme(Vector3 current, Vector3 target, float omega, float omegaTargetInterval = 0.016f)
+	{
+		return Vector3.Lerp(current, target, 1f - Mathf.Pow(1f - omega, Time.unscaledDeltaTime / omegaTargetInterval));
+	}
+
+	/// <summary>
+	/// The int cast truncates toward zero. With rate 2, 1.239 gives 1.23 and -1.239 gives -1.23.
+	/// </summary>
+	public static Vector3 Approach(Vector3 v3, int rate)
+	{
+		Vector3 result = v3;
+		result.x = (float)((int)(result.x * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
+		result.y = (float)((int)(result.y * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
+		result.z = (float)((int)(result.z * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
+		return result;
+	}
+
+	public static float Approach(float val, int rate)
+	{
+		val = (float)((int)(val * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
+		return val;
+	}
+
+	public static float GetVectorScaleLength(Vector3 normalizedVector, Vector3 currentValue)
+	{
+		if (currentValue == Vector3.zero)
+		{
+			return 0f;
+		}
+		float result = 0f;
+		currentValue = Abs(currentValue);
+		normalizedVector = Abs(normalizedVector);
+		if (currentValue.x > 0f)
+		{
+			result = currentValue.x / normalizedVector.x;
+		}
+		else if (currentValue.y > 0f)
+		{
+			result = currentValue.y / normalizedVector.y;
+		}
+		else if (currentValue.z > 0f)
+		{
+			result = currentValue.z / normalizedVector.z;
+		}
+		return result;
+	}
+
+	public static Vector3 Abs(Vector3 vector)
+	{
+		Vector3 result = vector;
+		result.x = Mathf.Abs(vector.x);
+		result.y = Mathf.Abs(vector.y);
+		result.z = Mathf.Abs(vector.z);
+		return result;
+	}
+
+	public static float SqrMagnitude(Vector3 v1, Vector3 v2, bool hasY = true)
+	{
+		Vector3 vector = v1 - v2;
+		if (!hasY)
+		{
+			return vector.x * vector.x + vector.z * vector.z;
+		}
+		return vector.x * vector.x + vector.y * vector.y + vector.z * vector.z;
+	}
+
+	public static Rect GetRect(List<Transform> points)
+	{
+		Rect result = default(Rect);
+		points.Sort(delegate(Transform a, Transform b)
+		{
+			int num = 0;
+			if (a.position.x > b.position.x)
+			{
+				num += 10;
+			}
+			if (a.position.z > b.position.z)
+			{
+				num += 5;
+			}
+			return 0;
+		});
+		float x = (points[0].position.x + points[1].position.x + points[2].position.x + points[3].position.x) / 4f;
+		float y = (points[0].position.z + points[1].position.z + points[2].position.z + points[3].position.z) / 4f;
+		result.position = new Vector2(x, y);
+		result.width = points[0].position.x - points[1].position.x;
+		result.height = points[0].position.z - points[3].position.z;
+		return result;
+	}
+
+	public static Vector2 GetNearRect(Rect rect, Vector3 point)
+	{
+		float x = Mathf.Clamp(point.x, rect.x - rect.width / 2f, rect.x + rect.width / 2f);
+		float y = Mathf.Clamp(point.z, rect.y - rect.height / 2f, rect.y + rect.height / 2f);
+		return new Vector2(x, y);
+	}
+
+	/// <summary>
+	/// Without repeats. When count covers the whole list, the list is returned in input order, not
+	/// shuffled.
+	/// </summary>
+	public static List<T> RandomPick<T>(IEnumerable<T> pickItems, int count, System.Random rand = null)
+	{
+		List<T> result = new List<T>();
+		List<T> list = pickItems.ToList();
+		if (count >= list.Count)
+		{
+			return list;
+		}
+		for (int i = 0; i < count; i++)
+		{
+			int index = (rand != null) ? rand.Next(list.Count) : UnityEngine.Random.Range(0, list.Count);
+			result.Add(list[index]);
+			list.RemoveAt(index);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Picks may repeat. The roll is in [0, total), and weights are subtracted in order until the
+	/// roll falls inside one. With weights {1,3}, roll 0 picks the first item and rolls 1 to 3 pick
+	/// the second. A null return means the counts differ.
+	/// </summary>
+	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<T> pickItems, IEnumerable<int> weightList, int count, System.Random rand = null)
+	{
+		List<T> list = pickItems.ToList();
+		List<T> list2 = new List<T>();
+		if (weightList.Count() != list.Count())
+		{
+			Debug.LogError("ListCount!=WeightCount!");
+			return null;
+		}
+		int num = 0;
+		foreach (int weight in weightList)
+		{
+			num += weight;
+		}
+		for (int i = 0; i < count; i++)
+		{
+			int num2 = (rand == null) ? UnityEngine.Random.Range(0, num) : rand.Next(num);
+			for (int j = 0; j < weightList.Count(); j++)
+			{
+				if (num2 < weightList.ElementAt(j))
+				{
+					list2.Add(list[j]);
+					break;
+				}
+				num2 -= weightList.ElementAt(j);
+			}
+		}
+		return list2;
+	}
+
+	/// <summary>
+	/// Unlike the int overload, a missing rand is replaced by a new System.Random rather than
+	/// UnityEngine.Random.
+	/// </summary>
+	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<T> pickItems, IEnumerable<float> weightList, int count, System.Random rand = null)
+	{
+		List<T> list = pickItems.ToList();
+		List<T> list2 = new List<T>();
+		if (weightList.Count() != list.Count())
+		{
+			Debug.LogError("ListCount!=WeightCount!");
+			return null;
+		}
+		if (rand == null)
+		{
+			rand = new System.Random();
+		}
+		float num = 0f;
+		foreach (float weight in weightList)
+		{
+			num += weight;
+		}
+		for (int i = 0; i < count; i++)
+		{
+			float num2 = (float)(rand.NextDouble() * num);
+			for (int j = 0; j < weightList.Count(); j++)
+			{
+				if (num2 < weightList.ElementAt(j))
+				{
+					list2.Add(list[j]);
+					break;
+				}
+				num2 -= weightList.ElementAt(j);
+			}
+		}
+		return list2;
+	}
+
+	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<DoubleValue<T, float>> pickItems, int count, System.Random rand = null)
+	{
+		IEnumerable<T> pickItems2 = from it in pickItems
+			select it.value0;
+		List<float> weightList = (from it in pickItems
+			select it.value1).ToList();
+		return RandomWeightPick(pickItems2, weightList, count, rand);
+	}
+
+	public static IEnumerable<int> RandomWeightPick(IEnumerable<DoubleInt> pickItems, int count, System.Random rand = null)
+	{
+		IEnumerable<int> pickItems2 = from it in pickItems
+			select it.id0;
+		List<int> weightList = (from it in pickItems
+			select it.id1).ToList();
+		return RandomWeightPick(pickItems2, weightList, count, rand);
+	}
+
+	/// <summary>
+	/// Removes each picked item from both the local copy and the caller's weightList and lowers the
+	/// total, so no item repeats and later rolls stay below the remaining sum. The caller's
+	/// weightList is shorter afterwards. A null return means the counts differ; count at or above
+	/// the item count returns every item in input order.
+	/// </summary>
+	public static IEnumerable<T> RandomWeightDistinctPick<T>(IEnumerable<T> pickItems, List<int> weightList, int count, System.Random rand = null)
+	{
+		List<T> list = pickItems.ToList();
+		if (count >= list.Count)
+		{
+			return list;
+		}
+		List<T> list2 = new List<T>();
+		if (weightList.Count != list.Count)
+		{
+			Debug.LogError("ListCount!=WeightCount!");
+			return null;
+		}
+		int num = 0;
+		foreach (int weight in weightList)
+		{
+			num += weight;
+		}
+		for (int i = 0; i < count; i++)
+		{
+			int num2 = (rand == null) ? UnityEngine.Random.Range(0, num) : rand.Next(num);
+			for (int j = 0; j < weightList.Count; j++)
+			{
+				if (num2 < weightList[j])
+				{
+					list2.Add(list[j]);
+					list.RemoveAt(j);
+					num -= weightList[j];
+					weightList.RemoveAt(j);
+					break;
+				}
+				num2 -= weightList[j];
+			}
+		}
+		return list2;
+	}
+
+	public static T RandomWeightPickOne<T>(IEnumerable<T> pickItems, List<int> weightList, System.Random rand = null)
+	{
+		return RandomWeightDistinctPick(pickItems, weightList, 1, rand).First();
+	}
+
+	/// <summary>
+	/// If no weight is positive, the loop finds nothing and the first id is returned.
+	/// </summary>
+	public static int RandomWeightPickInt(List<DoubleInt> idWeightList)
+	{
+		int num = 0;
+		foreach (DoubleInt idWeight in idWeightList)
+		{
+			num += idWeight.id1;
+		}
+		int num2 = UnityEngine.Random.Range(0, num);
+		for (int i = 0; i < idWeightList.Count; i++)
+		{
+			if (num2 < idWeightList[i].id1)
+			{
+				return idWeightList[i].id0;
+			}
+			num2 -= idWeightList[i].id1;
+		}
+		return idWeightList[0].id0;
+	}
+
+	public static int RandomWeightPickIndex(List<DoubleInt> idWeightList)
+	{
+		int num = 0;
+		foreach (DoubleInt idWeight in idWeightList)
+		{
+			num += idWeight.id1;
+		}
+		int num2 = UnityEngine.Random.Range(0, num);
+		for (int i = 0; i < idWeightList.Count; i++)
+		{
+			if (num2 < idWeightList[i].id1)
+			{
+				return i;
+			}
+			num2 -= idWeightList[i].id1;
+		}
+		return 0;
+	}
+
+	public static int RandomWeightPickIndex(int[] weights)
+	{
+		int num = 0;
+		foreach (int num2 in weights)
+		{
+			num += num2;
+		}
+		int num3 = UnityEngine.Random.Range(0, num);
+		for (int i = 0; i < weights.Length; i++)
+		{
+			if (num3 < weights[i])
+			{
+				return i;
+			}
+			num3 -= weights[i];
+		}
+		return 0;
+	}
+
+	/// <summary>
+	/// If the total weight is zero, no roll matches and nothing is added, so the result can be
+	/// shorter than count.
+	/// </summary>
+	public static List<int> RandomWeightPickIntList(IEnumerable<DoubleInt> idWeightList, int count, System.Random rand = null)
+	{
+		int num = 0;
+		foreach (DoubleInt idWeight in idWeightList)
+		{
+			num += idWeight.id1;
+		}
+		List<int> list = new List<int>();
+		for (int i = 0; i < count; i++)
+		{
+			int num2 = (rand != null) ? rand.Next(0, num) : UnityEngine.Random.Range(0, num);
+			foreach (DoubleInt idWeight2 in idWeightList)
+			{
+				if (num2 < idWeight2.id1)
+				{
+					list.Add(idWeight2.id0);
+					break;
+				}
+				num2 -= idWeight2.id1;
+			}
+		}
+		return list;
+	}
+
+	/// <summary>
+	/// Works on a copy, so the caller's sequence is left unchanged. Once the copy runs out,
+	/// remaining rolls add nothing.
+	/// </summary>
+	public static List<int> RandomWeightDistinctPickIntList(IEnumerable<DoubleInt> idWeightList, int count, System.Random rand = null)
+	{
+		List<DoubleInt> list = idWeightList.ToList();
+		int num = 0;
+		foreach (DoubleInt item in list)
+		{
+			num += item.id1;
+		}
+		List<int> list2 = new List<int>();
+		for (int i = 0; i < count; i++)
+		{
+			int num2 = (rand != null) ? rand.Next(0, num) : UnityEngine.Random.Range(0, num);
+			for (int j = 0; j < list.Count; j++)
+			{
+				if (num2 < list[j].id1)
+				{
+					list2.Add(list[j].id0);
+					num -= list[j].id1;
+					list.RemoveAt(j);
+					break;
+				}
+				num2 -= list[j].id1;
+			}
+		}
+		return list2;
+	}
+
+	public static int RandomWeightPickOne(IEnumerable<DoubleInt> idWeightList, System.Random rand = null)
+	{
+		return RandomWeightPickIntList(idWeightList, 1, rand).First();
+	}
+
+	public static IEnumerable<T> RandomWeightDistinctPick<T>(IEnumerable<DoubleValue<T, int>> pickItems, int count, System.Random rand = null)
+	{
+		IEnumerable<T> pickItems2 = from it in pickItems
+			select it.value0;
+		List<int> weightList = (from it in pickItems
+			select it.value1).ToList();
+		return RandomWeightDistinctPick(pickItems2, weightList, count, rand);
+	}
+
+	public static T RandomWeightPickOne<T>(IEnumerable<DoubleValue<T, int>> pickItems, System.Random rand = null)
+	{
+		IEnumerable<T> pickItems2 = from it in pickItems
+			select it.value0;
+		List<int> weightList = (from it in pickItems
+			select it.value1).ToList();
+		return RandomWeightDistinctPick(pickItems2, weightList, 1, rand).First();
+	}
+
+	public static List<int> GenRandomPickIndex(int poolCount, int count = 1)
+	{
+		List<int> list = new List<int>();
+		for (int i = 0; i < poolCount; i++)
+		{
+			list.Add(i);
+		}
+		if (count >= list.Count)
+		{
+			return list;
+		}
+		List<int> list2 = new List<int>();
+		System.Random random = new System.Random();
+		for (int j = 0; j < count; j++)
+		{
+			int index = random.Next(list.Count);
+			list2.Add(list[index]);
+			list.RemoveAt(index);
+		}
+		return list2;
+	}
+
+	/// <summary>
+	/// Indices wrap by modulo over the source. A null or empty source yields default(T) per index,
+	/// so the result length always matches indexList.
+	/// </summary>
+	public static List<T> GetIndexListObject<T>(IEnumerable<T> pickItems, List<int> indexList)
+	{
+		List<T> list = new List<T>();
+		if (pickItems == null)
+		{
+			Debug.LogError("source null!");
+			foreach (int item in indexList)
+			{
+				list.Add(default(T));
+			}
+			return list;
+		}
+		List<T> list2 = pickItems.ToList();
+		if (list2.Count == 0)
+		{
+			Debug.LogError("source count == 0!");
+			foreach (int item2 in indexList)
+			{
+				list.Add(default(T));
+			}
+		}
+		else
+		{
+			foreach (int index in indexList)
+			{
+				list.Add(list2[index % list2.Count]);
+			}
+		}
+		return list;
+	}
+
+	/// <summary>
+	/// Same as the int version: the caller's weightList loses each picked weight, and the total
+	/// shrinks so later rolls stay in range.
+	/// </summary>
+	public static IEnumerable<T> RandomWeightDistinctPick<T>(IEnumerable<T> pickItems, List<float> weightList, int count, System.Random rand = null)
+	{
+		List<T> list = pickItems.ToList();
+		if (count >= list.Count)
+		{
+			return list;
+		}
+		List<T> list2 = new List<T>();
+		if (weightList.Count != list.Count)
+		{
+			Debug.LogError("ListCount!=WeightCount!");
+			return null;
+		}
+		float num = 0f;
+		foreach (float weight in weightList)
+		{
+			num += weight;
+		}
+		for (int i = 0; i < count; i++)
+		{
+			float num2 = (rand != null) ? ((float)rand.NextDouble() * num) : UnityEngine.Random.Range(0f, num);
+			for (int j = 0; j < weightList.Count; j++)
+			{
+				if (num2 < weightList[j])
+				{
+					list2.Add(list[j]);
+					list.RemoveAt(j);
+					num -= weightList[j];
+					weightList.RemoveAt(j);
+					break;
+				}
+				num2 -= weightList[j];
+			}
+		}
+		return list2;
+	}
+
+	/// <summary>
+	/// Entries with a null item, a weight of zero or less, or a max count of zero or less are
+	/// removed from the caller's three lists first. An item can be picked at most its max count
+	/// times, and is then dropped from all lists.
+	/// </summary>
+	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<T> pickItems, List<float> weightList, List<int> maxCountList, int count, System.Random rand = null)
+	{
+		List<T> list = pickItems.ToList();
+		List<T> list2 = new List<T>();
+		if (weightList.Count != list.Count || weightList.Count != maxCountList.Count)
+		{
+			Debug.LogError("ListCount!=WeightCount! || weightCount!=maxListCount");
+			return null;
+		}
+		for (int i = 0; i < weightList.Count; i++)
+		{
+			if (list[i] == null || weightList[i] <= 0f || maxCountList[i] <= 0)
+			{
+				// Stepping i back rechecks the slot that the removal shifted down.
+				list.RemoveAt(i);
+				weightList.RemoveAt(i);
+				maxCountList.RemoveAt(i);
+				i--;
+			}
+		}
+		float num = 0f;
+		foreach (float weight in weightList)
+		{
+			int num2 = (int)weight;
+			num += (float)num2;
+		}
+		for (int j = 0; j < count; j++)
+		{
+			float num3 = (rand != null) ? ((float)rand.NextDouble() * num) : UnityEngine.Random.Range(0f, num);
+			for (int k = 0; k < weightList.Count; k++)
+			{
+				if (num3 < weightList[k])
+				{
+					list2.Add(list[k]);
+					maxCountList[k]--;
+					if (maxCountList[k] == 0)
+					{
+						list.RemoveAt(k);
+						num -= weightList[k];
+						weightList.RemoveAt(k);
+						maxCountList.RemoveAt(k);
+					}
+					break;
+				}
+				num3 -= weightList[k];
+			}
+		}
+		return list2;
+	}
+
+	/// <summary>
+	/// A tie returns false.
+	/// </summary>
+	public static bool IsNearerPos(Vector3 pos, Vector3 compare0, Vector3 compare1)
+	{
+		return (pos - compare0).sqrMagnitude < (pos - compare1).sqrMagnitude;
+	}
+
+	public static bool IsInFront(Transform refObj, Transform targetObj)
+	{
+		return IsInAngle(refObj.forward, targetObj.position - refObj.position, 90f);
+	}
+
+	public static bool IsFaceToFace(Transform refObj, Transform targetObj)
+	{
+		return IsInAngle(refObj.forward, targetObj.position - refObj.position, 90f) && IsInAngle(targetObj.forward, refObj.position - targetObj.position, 90f);
+	}
+
+	/// <summary>
+	/// Unlike IsInAngle, a direction that is zero after flattening counts as inside, so a point
+	/// straight above or below passes.
+	/// </summary>
+	public static bool IsInHorizontalAngle(Vector3 dir1, Vector3 dir2, float angle)
+	{
+		dir1.y = 0f;
+		dir2.y = 0f;
+		if (dir1 == Vector3.zero || dir2 == Vector3.zero)
+		{
+			return true;
+		}
+		return IsInAngle(dir1, dir2, angle);
+	}
+
+	/// <summary>
+	/// Distance is measured on the flattened offset, and a point exactly at radius is still inside.
+	/// </summary>
+	public static bool IsInHorizontalFan(Vector3 targetPos, Vector3 center, Vector3 dir, float angle, float radius)
+	{
+		Vector3 dir2 = targetPos - center;
+		dir2.y = 0f;
+		if (dir2.sqrMagnitude > radius * radius)
+		{
+			return false;
+		}
+		return IsInHorizontalAngle(dir2, dir, angle);
+	}
+
+	/// <summary>
+	/// angle is in degrees and is held just inside (0, 180). A zero direction is never inside. The
+	/// comparison is inclusive, so with 90 a perpendicular direction counts as inside.
+	/// </summary>
+	public static bool IsInAngle(Vector3 dir1, Vector3 dir2, float angle)
+	{
+		if (angle >= 180f)
+		{
+			angle = 180f - Mathf.Epsilon;
+		}
+		if (angle <= 0f)
+		{
+			angle = Mathf.Epsilon;
+		}
+		if (dir1 == Vector3.zero)
+		{
+			return false;
+		}
+		dir1.Normalize();
+		if (dir2 == Vector3.zero)
+		{
+			return false;
+		}
+		dir2.Normalize();
+		return Vector3.Dot(dir1, dir2) >= Mathf.Cos(0.017453292f * angle);
+	}
+
+	public static float GetHorizontalAngle(Vector3 dir1, Vector3 dir2)
+	{
+		dir1.y = 0f;
+		dir2.y = 0f;
+		return GetAngle(dir1, dir2);
+	}
+
+	/// <summary>
+	/// Returns radians, not degrees. Either vector being zero gives 0.
+	/// </summary>
+	public static float GetAngle(Vector3 dir1, Vector3 dir2)
+	{
+		if (dir1 == Vector3.zero)
+		{
+			return 0f;
+		}
+		dir1.Normalize();
+		if (dir2 == Vector3.zero)
+		{
+			return 0f;
+		}
+		dir2.Normalize();
+		return Mathf.Acos(Vector3.Dot(dir1, dir2));
+	}
+
+	/// <summary>
+	/// Argument order is max, min, value. If min exceeds max, min wins.
+	/// </summary>
+	public static double Clamp(double max, double min, double value)
+	{
+		value = ((value > max) ? max : value);
+		value = ((value < min) ? min : value);
+		return value;
+	}
+
+	/// <summary>
+	/// value is not clamped. min 10, max 20, value 0.25 gives 12.5, which Mathf.RoundToInt rounds
+	/// to even: 12.
+	/// </summary>
+	public static int GetLinearInterpolationValue(int min, int max, float value)
+	{
+		return Mathf.RoundToInt((float)(max - min) * value + (float)min);
+	}
+
+	public static List<T1> SelectClass<T1, T2>(List<T2> source) where T1 : class where T2 : class
+	{
+		List<T1> list = new List<T1>();
+		foreach (T2 item in source)
+		{
+			T1 val = item as T1;
+			if (val != null)
+			{
+				list.Add(val);
+			}
+		}
+		return list;
+	}
+
+	/// <summary>
+	/// 0 gives 0, multiples of 7 give 7, and others give the remainder: 8 gives 1.
+	/// </summary>
+	public static int GetDayOfWeek(int day)
+	{
+		int num = day / 7;
+		int num2 = day % 7;
+		if (num > 0 && num2 == 0)
+		{
+			return 7;
+		}
+		if (day != 0 && num2 != 0)
+		{
+			return num2;
+		}
+		return 0;
+	}
+
+	/// <summary>
+	/// Recursing with n swapped to the larger part keeps the loop at min(n, m-n) steps. C(5,2) runs
+	/// as C(5,3): 4/1 = 4, then 4*5/2 = 10.
+	/// </summary>
+	public static int C(int m, int n)
+	{
+		double num = 1.0;
+		if (n < m - n)
+		{
+			return C(m, m - n);
+		}
+		for (int i = 0; i < m - n; i++)
+		{
+			num *= (double)(n + i + 1);
+			num /= (double)(i + 1);
+		}
+		return (int)num;
+	}
+
+	/// <summary>
+	/// Treats position as the rect centre, so the result matches only a centred pivot.
+	/// </summary>
+	public static Rect RectTransformToWorldSpace(RectTransform rectTransform)
+	{
+		Vector2 vector = Vector2.Scale(rectTransform.rect.size, rectTransform.lossyScale);
+		return new Rect(rectTransform.position.x - vector.x / 2f, rectTransform.position.y - vector.y / 2f, vector.x, vector.y);
+	}
+
+	/// <summary>
+	/// Returns an offset from the centre, or zero when the point is inside. With half-size (2,1)
+	/// and offset (4,1), x overshoots more, so the result is (2, 0.5).
+	/// </summary>
+	public static Vector2 GetBorderPositionFromCenterToPoint(Rect rect, Vector2 point)
+	{
+		Vector2 vector = rect.max - rect.center;
+		Vector2 vector2 = point - rect.center;
+		float num = Mathf.Abs(vector2.x / vector.x);
+		float num2 = Mathf.Abs(vector2.y / vector.y);
+		if (num <= 1f && num2 <= 1f)
+		{
+			return Vector2.zero;
+		}
+		if (num < num2)
+		{
+			return new Vector2(vector2.x / num2, (vector2.y > 0f) ? vector.y : (0f - vector.y));
+		}
+		return new Vector2((vector2.x > 0f) ? vector.x : (0f - vector.x), vector2.y / num);
+	}
+
+	/// <summary>
+	/// Draws each slot from the remaining copy. Remove drops the first equal element, so duplicate
+	/// values are still used exactly once each.
+	/// </summary>
+	public static void Shuffle<T>(ref List<T> data)
+	{
+		List<T> list = new List<T>();
+		list.AddRange(data);
+		for (int i = 0; i < data.Count; i++)
+		{
+			data[i] = list[UnityEngine.Random.Range(0, list.Count)];
+			list.Remove(data[i]);
+		}
+	}
+
+	/// <summary>
+	/// Rounds up at attrDecimal places by looking at one extra digit. For 1.234 with attrDecimal 1:
+	/// floor(123.4) = 123, the last digit 3 &gt; 0, so it becomes 130, giving 1.3. An exact 1.2
+	/// stays 1.2.
+	/// </summary>
+	public static float GetFloatByDecimal(float value, int attrDecimal)
+	{
+		float num = Mathf.Pow(10f, 1f + (float)attrDecimal);
+		int num2 = Mathf.FloorToInt(value * num);
+		int num3 = num2 % 10;
+		if (num3 > 0)
+		{
+			num2 += 10;
+		}
+		num2 -= num3;
+		return (float)num2 / num;
+	}
+
+	/// <summary>
+	/// Semi-implicit Euler step. speed is rewritten from the actual displacement. A zero deltaTime
+	/// returns early and leaves speed untouched, avoiding the division.
+	/// </summary>
+	public static Vector3 SpringLerp(Vector3 from, Vector3 to, float mass, float stiffness, float damping, ref Vector3 speed, float deltaTime)
+	{
+		if (deltaTime == 0f)
+		{
+			return from;
+		}
+		Vector3 vector = to - from;
+		Vector3 vector2 = (stiffness * vector - damping * speed) / mass;
+		speed += vector2 * deltaTime;
+		Vector3 vector3 = from + speed * deltaTime;
+		speed = (vector3 - from) / deltaTime;
+		return vector3;
+	}
+
+	public static float SpringLerp(float from, float to, float mass, float stiffness, float damping, ref float speed, float deltaTime)
+	{
+		if (deltaTime == 0f)
+		{
+			return from;
+		}
+		float num = to - from;
+		float num2 = (stiffness * num - damping * speed) / mass;
+		speed += num2 * deltaTime;
+		float num3 = from + speed * deltaTime;
+		speed = (num3 - from) / deltaTime;
+		return num3;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Cyrivan.UISystemV2.UI
+{
+	public interface IAnimalCardFightControl : IUIControl
+	{
+		IAnimalCardFightPartControl GetPartControl();
+	}
+}
