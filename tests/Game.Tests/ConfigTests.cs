@@ -1,0 +1,12 @@
+using Xunit;
+
+namespace Game.Tests
+{
+	public class ConfigTests
+	{
+		[Fact]
+		public void Placeholder()
+		{
+		}
+	}
+}
