@@ -1,5 +1,6 @@
 using UnityEngine;
 using Cyrivan.HomeNs;
+using Cyrivan.MaterialNs;
 
 namespace Cyrivan.HomeViewerNs
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using AiCommand;
-using Behave.Runtime;
 using HumanAnimation;
 using Cyrivan;
 using Cyrivan.Model;
@@ -11,7 +10,7 @@ using Cyrivan.Operate;
 using Cyrivan.AnimNs;
 using Cyrivan.ItemSystem;
 using System;
-using Cyrivan.MessageNS;
+using Cyrivan.MessageNs;
 using Cyrivan.ArchiveNs;
 using Cyrivan.BackpackNs;
 using UnityEngine;

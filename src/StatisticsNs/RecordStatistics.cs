@@ -4,7 +4,7 @@ using Cyrivan;
 using Cyrivan.Operate;
 using Cyrivan.TimeNs;
 using Cyrivan.ArchiveNs;
-using Cyrivan.MessageNS;
+using Cyrivan.MessageNs;
 using Cyrivan.ItemSystem;
 using Cyrivan.Model;
 

@@ -3,7 +3,6 @@ using ItemAsset.PackageHelper;
 using PeMap;
 using Highmesh;
 using Design;
-using PathCreation;
 using Cyrivan.EffectNs;
 using Cyrivan.Appearance;
 using Cyrivan.ScenarioNs;

@@ -1,5 +1,4 @@
 using AiCommand;
-using Behave.Runtime;
 using HumanAnimation;
 using Cyrivan;
 using Cyrivan.Model;

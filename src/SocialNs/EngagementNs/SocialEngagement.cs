@@ -1,5 +1,4 @@
 using AiCommand;
-using Behave.Runtime;
 using HumanAnimation;
 using Cyrivan;
 using Cyrivan.Model;
@@ -10,7 +9,7 @@ using Cyrivan.TimeNs;
 using Cyrivan.Operate;
 using Cyrivan.AnimNs;
 using Cyrivan.ItemSystem;
-using Cyrivan.MessageNS;
+using Cyrivan.MessageNs;
 using Cyrivan.ArchiveNs;
 using Cyrivan.PlayerNs;
 using Cyrivan.InteractionNs;

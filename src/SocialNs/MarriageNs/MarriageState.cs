@@ -1,11 +1,10 @@
 using AiCommand;
-using Behave.Runtime;
 using Cyrivan;
 using Cyrivan.EffectNs;
 using Cyrivan.TimeNs;
 using Cyrivan.AnimNs;
 using Cyrivan.ItemSystem;
-using Cyrivan.MessageNS;
+using Cyrivan.MessageNs;
 using Cyrivan.PlayerNs;
 using Cyrivan.DramaNs;
 using Cyrivan.Operate;

@@ -4,11 +4,10 @@ using Cyrivan.Model;
 using Cyrivan.Effect;
 using Cyrivan.EffectNs;
 using Cyrivan.Operate;
-using Behave.Runtime;
 using Cyrivan.TimeNs;
 using Cyrivan.ItemSystem;
 using Cyrivan.PlayerNs;
-using Cyrivan.MessageNS;
+using Cyrivan.MessageNs;
 using Cyrivan.BackpackNs;
 using System.Collections;
 

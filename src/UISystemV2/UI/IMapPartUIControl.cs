@@ -2,7 +2,6 @@ using UnityEngine;
 using Cyrivan.TeamNs;
 using Cyrivan.UISystemV2.UIControl;
 using CustomActions;
-using DunGen;
 using Cyrivan.MapToolsModule;
 namespace Cyrivan.UISystemV2.UI
 {

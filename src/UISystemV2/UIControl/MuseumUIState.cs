@@ -1,5 +1,4 @@
 using Cyrivan.InputSolution;
-using UnityEngine.SceneManagement;
 
 namespace Cyrivan.UISystemV2.UIControl
 {

@@ -1,0 +1,6 @@
+namespace Cyrivan.ActionNs
+{
+	public interface IData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.AffixNs
+{
+	[Serializable]
+	public class GroupConflict
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.BehaviorNs
+{
+	public interface IBehaviorAgent
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace BreedStore
+{
+	public class BreedAnimalHouse
+	{
+	}
+
+	public class BreedStoreGood
+	{
+	}
+
+	public enum BreedAnimalType
+	{
+	}
+}

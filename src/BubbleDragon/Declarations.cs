@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace Cyrivan.BubbleDragon
+{
+	public class BubbleDragonLevelScriptableObject : ScriptableObject
+	{
+	}
+
+	public class ElementReward
+	{
+	}
+}

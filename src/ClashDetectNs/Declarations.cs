@@ -1,0 +1,18 @@
+namespace Cyrivan.ClashDetectNs
+{
+	public class ClashTarget
+	{
+	}
+
+	public class HitResult
+	{
+	}
+
+	public class PartInfo
+	{
+	}
+
+	public class FactionHandle
+	{
+	}
+}

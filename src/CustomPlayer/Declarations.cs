@@ -1,0 +1,20 @@
+namespace Cyrivan.CustomPlayer
+{
+	public class CustomPlayerData
+	{
+	}
+
+	public class CustomPlayerPresetImageContext
+	{
+		public class PresetSetting
+		{
+		}
+	}
+
+	public class CustomPlayerAttachGroup
+	{
+		public class CoefRequire
+		{
+		}
+	}
+}

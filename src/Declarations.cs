@@ -1,0 +1,33 @@
+namespace Cyrivan
+{
+	public interface IIndicatorHudPos
+	{
+	}
+
+	public class Locker
+	{
+	}
+
+	public class IdCount
+	{
+	}
+
+	public class GameDateTime
+	{
+	}
+
+	public class Region
+	{
+	}
+
+	public class RangeValue
+	{
+		public class RangeInt
+		{
+		}
+	}
+
+	public class NpcRepairTargetRewards
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Cyrivan.Delegation
+{
+	public class DelegationData
+	{
+	}
+
+	public class DelegationPlayerData
+	{
+	}
+}

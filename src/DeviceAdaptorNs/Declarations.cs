@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.DeviceAdaptorNs
+{
+	[Serializable]
+	public class GpuAdaptation
+	{
+	}
+}

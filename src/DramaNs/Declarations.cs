@@ -1,0 +1,6 @@
+namespace Cyrivan.DramaNs
+{
+	public interface ITimelineDramaAgent
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.EquipmentNs
+{
+	[Serializable]
+	public class MeleeWeaponProto
+	{
+	}
+}

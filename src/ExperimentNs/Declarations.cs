@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.ExperimentNs
+{
+	[Serializable]
+	public class ExperimentConfig
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Cyrivan.FactionNs
+{
+	[Serializable]
+	public class FactionConfig
+	{
+	}
+
+	public class Handle
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.FavorSystemNs
+{
+	[Serializable]
+	public class FavorRelationInfluenceData
+	{
+	}
+}

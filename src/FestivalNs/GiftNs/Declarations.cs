@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.FestivalNs.GiftNs
+{
+	[Serializable]
+	public class FestivalGiftConfig
+	{
+	}
+}

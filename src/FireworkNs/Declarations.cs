@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.FireworkNs
+{
+	[Serializable]
+	public class FireworkData
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Cyrivan.FootstepNs
+{
+	[Serializable]
+	public class FootstepEffectConfig
+	{
+	}
+
+	[Serializable]
+	public class FootstepSoundConfig
+	{
+	}
+}

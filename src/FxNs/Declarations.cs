@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.FxNs
+{
+	[Serializable]
+	public class FxPrototype
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Cyrivan.GeneratorNs
+{
+	[Serializable]
+	public class GeneratorGroupConfig
+	{
+	}
+
+	[Serializable]
+	public class ItemGeneratorConfig
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Cyrivan.GrowthNs
+{
+	public class GrowthModule
+	{
+		[Serializable]
+		public class GrowthData
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.GuideNs
+{
+	[Serializable]
+	public class KeyManual
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.GuildRanking
+{
+	[Serializable]
+	public class GuildRankingRewardData
+	{
+	}
+}

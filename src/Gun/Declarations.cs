@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.Gun
+{
+	[Serializable]
+	public class GunData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.HandBookNs
+{
+	[Serializable]
+	public class HandBookCreationNodeConfig
+	{
+	}
+}

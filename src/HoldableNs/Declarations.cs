@@ -1,0 +1,14 @@
+using System;
+
+namespace Cyrivan.HoldableNs
+{
+	[Serializable]
+	public class HoldablePrototype
+	{
+	}
+
+	[Serializable]
+	public class ItemIDCollectTypeMatchProto
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Cyrivan.HomeViewerNs
+{
+	public class HomeEditCameraCtr
+	{
+	}
+
+	public class PresetRegionContainerFarm
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace Cyrivan.Huds
+{
+	public interface IHud
+	{
+	}
+
+	public interface IIndicatorHudMonsterInfo
+	{
+	}
+
+	public interface IIndicatorHudName
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.IndicatorInfoNs
+{
+	public class IndicatorInfo
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.Indicators
+{
+	public interface IIndicator
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.InfoTip
+{
+	public class InfoTipBasic
+	{
+	}
+}

@@ -1,0 +1,22 @@
+namespace Cyrivan.InputSolution
+{
+	public class UIActionSet
+	{
+	}
+
+	public class GamingActionSet
+	{
+	}
+
+	public class InputTipGroup
+	{
+	}
+
+	public class InputReceiverButtonBindUI
+	{
+	}
+
+	public class ReceiverBasedPlayerActoinSet
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.Inquiry
+{
+	[Serializable]
+	public class InquiryDataBase
+	{
+	}
+}

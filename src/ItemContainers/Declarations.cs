@@ -1,0 +1,10 @@
+namespace Cyrivan.ItemContainers
+{
+	public class ItemContainerBase
+	{
+	}
+
+	public class ItemSlot
+	{
+	}
+}

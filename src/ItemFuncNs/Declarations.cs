@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.ItemFuncNs
+{
+	[Serializable]
+	public class ItemFunctionProto
+	{
+	}
+}

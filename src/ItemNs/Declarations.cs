@@ -1,0 +1,26 @@
+using System;
+
+namespace Cyrivan.ItemNs
+{
+	[Serializable]
+	public class ItemPrototype
+	{
+	}
+
+	[Serializable]
+	public class ItemSourceData
+	{
+	}
+
+	public class ItemInstance
+	{
+	}
+
+	public class ItemDescriptionCollector
+	{
+	}
+
+	public class ItemDisplayInteract
+	{
+	}
+}

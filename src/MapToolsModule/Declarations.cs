@@ -1,0 +1,6 @@
+namespace Cyrivan.MapToolsModule
+{
+	public class MapIconInfo
+	{
+	}
+}

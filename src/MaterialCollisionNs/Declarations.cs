@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.MaterialCollisionNs
+{
+	[Serializable]
+	public class MaterialCollisionConfig
+	{
+	}
+}

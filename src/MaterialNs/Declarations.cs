@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.MaterialNs
+{
+	[Serializable]
+	public class MaterialConfig
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.MaterialResult
+{
+	[Serializable]
+	public class MaterialResultConfig
+	{
+	}
+}

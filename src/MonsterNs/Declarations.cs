@@ -1,0 +1,13 @@
+using System;
+
+namespace Cyrivan.MonsterNs
+{
+	[Serializable]
+	public class MonsterProtoConfig
+	{
+	}
+
+	public class Monster
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.MuseumNs
+{
+	[Serializable]
+	public class MuseumRewardConfig
+	{
+	}
+}

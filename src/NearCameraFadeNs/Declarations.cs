@@ -1,0 +1,10 @@
+namespace Cyrivan.NearCameraFadeNs
+{
+	public class Handle
+	{
+	}
+
+	public interface IOwner
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Cyrivan.NpcAI
+{
+	[Serializable]
+	public class NpcAIConfig
+	{
+	}
+
+	public interface ISceneItemAgent
+	{
+	}
+}

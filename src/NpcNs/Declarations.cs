@@ -1,0 +1,33 @@
+using System;
+
+namespace Cyrivan.NpcNs
+{
+	[Serializable]
+	public class NpcBuffData
+	{
+	}
+
+	[Serializable]
+	public class NpcProtoData
+	{
+	}
+
+	[Serializable]
+	public class NpcRandomCountData
+	{
+	}
+
+	[Serializable]
+	public class NpcRandomProtoData
+	{
+	}
+
+	[Serializable]
+	public class NpcWeaponData
+	{
+	}
+
+	public class Npc
+	{
+	}
+}

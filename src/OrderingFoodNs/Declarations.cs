@@ -1,0 +1,6 @@
+namespace Cyrivan.OrderingFoodNs
+{
+	public class OrderingFoodNpcData
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.PhotoAlbumNs
+{
+	public class Photo
+	{
+	}
+}

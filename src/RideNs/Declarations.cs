@@ -1,0 +1,10 @@
+namespace Cyrivan.RideNs
+{
+	public class RidableData
+	{
+	}
+
+	public class RideIKData
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace Cyrivan.RunbullNs
+{
+	public class HitPartData
+	{
+	}
+
+	public class RunbullAttackPart
+	{
+	}
+
+	public class RunbullHitPart
+	{
+	}
+}

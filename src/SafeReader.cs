@@ -1,0 +1,6 @@
+namespace Cyrivan
+{
+	public class SafeReader
+	{
+	}
+}

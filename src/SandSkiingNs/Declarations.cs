@@ -1,0 +1,6 @@
+namespace Cyrivan.SandSkiingNs
+{
+	public class NewSandSkiingParty
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.SceneInfoNs
+{
+	public class SceneInfoData
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace Cyrivan.SendGiftNs
+{
+	[Serializable]
+	public class GiftItemData
+	{
+	}
+
+	[Serializable]
+	public class GiftLikeTell
+	{
+	}
+
+	[Serializable]
+	public class GiftShowResult
+	{
+	}
+
+	[Serializable]
+	public class GiftSpecialShowResult
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.SocialNs
+{
+	public class DramaData
+	{
+	}
+}

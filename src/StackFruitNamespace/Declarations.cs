@@ -1,0 +1,6 @@
+namespace StackFruitNamespace
+{
+	public class StackFruitsObject
+	{
+	}
+}

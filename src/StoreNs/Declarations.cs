@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.StoreNs
+{
+	[Serializable]
+	public class GroupProductBaseData
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrivan.StoryScript
+{
+	public class PsScript
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Cyrivan.SyntheticNs
+{
+	[Serializable]
+	public class MachineAtlas
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Cyrivan
+{
+	public class TextMgr
+	{
+		[Serializable]
+		public class Item
+		{
+		}
+	}
+}

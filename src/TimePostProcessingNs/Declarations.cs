@@ -1,0 +1,6 @@
+namespace Cyrivan.TimePostProcessingNs
+{
+	public class TimePostProcessingProfileSetting
+	{
+	}
+}

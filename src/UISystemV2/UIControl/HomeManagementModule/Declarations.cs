@@ -1,0 +1,14 @@
+namespace Cyrivan.UISystemV2.UIControl.HomeManagementModule
+{
+	public class HomeItemManagementElement
+	{
+	}
+
+	public class MachineManagementElement
+	{
+	}
+
+	public enum ManagementMachineType
+	{
+	}
+}

@@ -1,0 +1,301 @@
+// Stand-in for the Unity engine: attributes, events, and the component and asset types that are mostly named, not run.
+using System;
+using System.Collections.Generic;
+using UnityEngine.Events;
+
+namespace UnityEngine
+{
+	[AttributeUsage(AttributeTargets.Field)]
+	public sealed class SerializeField : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+	public class HeaderAttribute : Attribute
+	{
+		public readonly string header;
+
+		public HeaderAttribute(string header)
+		{
+			this.header = header;
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+	public class SpaceAttribute : Attribute
+	{
+		public readonly float height;
+
+		public SpaceAttribute() : this(8f)
+		{
+		}
+
+		public SpaceAttribute(float height)
+		{
+			this.height = height;
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public sealed class RangeAttribute : Attribute
+	{
+		public readonly float min;
+		public readonly float max;
+
+		public RangeAttribute(float min, float max)
+		{
+			this.min = min;
+			this.max = max;
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public class TooltipAttribute : Attribute
+	{
+		public readonly string tooltip;
+
+		public TooltipAttribute(string tooltip)
+		{
+			this.tooltip = tooltip;
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class CreateAssetMenuAttribute : Attribute
+	{
+		public string menuName { get; set; }
+		public string fileName { get; set; }
+		public int order { get; set; }
+	}
+
+	// AddComponent adds the required component first when it is missing.
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class RequireComponent : Attribute
+	{
+		public Type m_Type0;
+
+		public RequireComponent(Type requiredComponent)
+		{
+			m_Type0 = requiredComponent;
+		}
+	}
+
+	public class Camera : Behaviour
+	{
+		[SerializeField] private RenderTexture m_TargetTexture;
+
+		public RenderTexture targetTexture { get { return m_TargetTexture; } set { m_TargetTexture = value; } }
+	}
+
+	public class Collider : Component
+	{
+	}
+
+	public class CharacterController : Collider
+	{
+	}
+
+	// Without an animation controller: parameters are kept, there are no layers or states.
+	public class Animator : Behaviour
+	{
+		private readonly Dictionary<string, float> m_Floats = new Dictionary<string, float>();
+		private readonly Dictionary<string, bool> m_Bools = new Dictionary<string, bool>();
+
+		public int layerCount { get { return 0; } }
+
+		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return default(AnimatorStateInfo); }
+		public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) { return default(AnimatorStateInfo); }
+
+		public void SetTrigger(string name) { m_Bools[name] = true; }
+		public void SetBool(string name, bool value) { m_Bools[name] = value; }
+		public bool GetBool(string name) { return m_Bools.TryGetValue(name, out bool value) && value; }
+		public void SetFloat(string name, float value) { m_Floats[name] = value; }
+		public float GetFloat(string name) { return m_Floats.TryGetValue(name, out float value) ? value : 0f; }
+
+		public void WriteDefaultValues()
+		{
+		}
+	}
+
+	public struct AnimatorStateInfo
+	{
+		// No state carries a tag without a controller.
+		public bool IsTag(string tag) { return false; }
+	}
+
+	public class Material : Object
+	{
+		private readonly Dictionary<string, float> m_Floats = new Dictionary<string, float>();
+
+		public Material(Material source)
+		{
+			m_Name = source.m_Name;
+			foreach (KeyValuePair<string, float> kv in source.m_Floats) m_Floats[kv.Key] = kv.Value;
+		}
+
+		internal Material()
+		{
+		}
+
+		public bool HasProperty(string name) { return m_Floats.ContainsKey(name); }
+		public void SetFloat(string name, float value) { m_Floats[name] = value; }
+
+		public void DisableKeyword(string keyword)
+		{
+		}
+	}
+
+	public class Renderer : Component
+	{
+		[SerializeField] private Material[] m_Materials = new Material[0];
+		private bool m_Instanced;
+
+		// The first read gives the renderer its own copies of its materials, as in Unity.
+		public Material[] materials
+		{
+			get
+			{
+				if (!m_Instanced)
+				{
+					m_Materials = Array.ConvertAll(m_Materials, m => (object)m == null ? null : new Material(m) { name = m.name + " (Instance)" });
+					m_Instanced = true;
+				}
+				return (Material[])m_Materials.Clone();
+			}
+			set
+			{
+				m_Materials = (Material[])value.Clone();
+				m_Instanced = true;
+			}
+		}
+	}
+
+	public class Terrain : Behaviour
+	{
+	}
+
+	public struct TreeInstance
+	{
+	}
+
+	public class Sprite : Object
+	{
+	}
+
+	public class Texture : Object
+	{
+	}
+
+	public class Texture2D : Texture
+	{
+	}
+
+	public class RenderTexture : Texture
+	{
+		public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing)
+		{
+			return new RenderTexture { m_Name = "TempBuffer " + width + "x" + height };
+		}
+
+		public static void ReleaseTemporary(RenderTexture temp)
+		{
+		}
+	}
+
+	public enum RenderTextureFormat
+	{
+		Default = 7,
+	}
+
+	public enum RenderTextureReadWrite
+	{
+		Default = 0,
+	}
+
+	// Nothing is drawn.
+	public static class Gizmos
+	{
+		public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
+
+		public static void DrawWireCube(Vector3 center, Vector3 size)
+		{
+		}
+	}
+}
+
+namespace UnityEngine.Events
+{
+	public delegate void UnityAction();
+
+	// Listeners added at run time; they are not serialized, so Instantiate does not copy them.
+	[Serializable]
+	public class UnityEvent
+	{
+		private readonly List<UnityAction> m_Calls = new List<UnityAction>();
+
+		public void AddListener(UnityAction call) { m_Calls.Add(call); }
+		public void RemoveListener(UnityAction call) { m_Calls.RemoveAll(c => c == call); }
+
+		public void Invoke()
+		{
+			foreach (UnityAction call in m_Calls.ToArray()) call();
+		}
+	}
+}
+
+namespace UnityEngine.UI
+{
+	[RequireComponent(typeof(RectTransform))]
+	public abstract class Graphic : MonoBehaviour
+	{
+		public RectTransform rectTransform { get { return (RectTransform)transform; } }
+	}
+
+	public abstract class MaskableGraphic : Graphic
+	{
+	}
+
+	public class RawImage : MaskableGraphic
+	{
+		[SerializeField] private Texture m_Texture;
+
+		public Texture texture { get { return m_Texture; } set { m_Texture = value; } }
+	}
+
+	public class Image : MaskableGraphic
+	{
+	}
+
+	public class Selectable : MonoBehaviour
+	{
+		[SerializeField] private bool m_Interactable = true;
+
+		public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
+	}
+
+	public class Button : Selectable
+	{
+		[Serializable]
+		public class ButtonClickedEvent : UnityEvent
+		{
+		}
+
+		[SerializeField] private ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
+
+		public ButtonClickedEvent onClick { get { return m_OnClick; } set { m_OnClick = value; } }
+	}
+}
+
+namespace UnityEngine.Video
+{
+	public class VideoClip : Object
+	{
+	}
+}
+
+namespace UnityEngine.SceneManagement
+{
+	public static class SceneManager
+	{
+	}
+}
