@@ -13,6 +13,7 @@ namespace Cyrivan.ItemSwitchNs
         [Tooltip("如果是游戏唯须勾选")]
         private bool isStatic;
 
+        [SerializeField]
         private int id;
 
         [Header("Event")]

@@ -164,7 +164,14 @@ namespace UnityEngine
 
 		private static object Read(Type type, JsonElement json, object existing)
 		{
-			if (typeof(Object).IsAssignableFrom(type)) return existing;
+			if (typeof(Object).IsAssignableFrom(type))
+			{
+				// A reference is written as {"instanceID": id}, as JsonUtility.ToJson writes it.
+				if (json.ValueKind == JsonValueKind.Null) return null;
+				if (json.ValueKind != JsonValueKind.Object || !json.TryGetProperty("instanceID", out JsonElement id)) return existing;
+				Object found = Object.FindByInstanceID(id.GetInt32());
+				return type.IsInstanceOfType(found) ? found : null;
+			}
 			if (type == typeof(string))
 			{
 				return json.ValueKind == JsonValueKind.String ? json.GetString() : json.ValueKind == JsonValueKind.Null ? "" : json.GetRawText();

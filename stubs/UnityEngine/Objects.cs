@@ -13,6 +13,33 @@ namespace UnityEngine
 		internal bool m_Destroyed;
 		internal bool m_DestroyQueued;
 
+		private static int s_NextInstanceID;
+		private static readonly Dictionary<int, WeakReference<Object>> s_Instances = new Dictionary<int, WeakReference<Object>>();
+		private readonly int m_InstanceID;
+
+		public Object()
+		{
+			lock (s_Instances)
+			{
+				m_InstanceID = ++s_NextInstanceID;
+				s_Instances[m_InstanceID] = new WeakReference<Object>(this);
+			}
+		}
+
+		public int GetInstanceID()
+		{
+			return m_InstanceID;
+		}
+
+		// The object a serialized reference {"instanceID": id} names, or null.
+		internal static Object FindByInstanceID(int id)
+		{
+			lock (s_Instances)
+			{
+				return s_Instances.TryGetValue(id, out WeakReference<Object> r) && r.TryGetTarget(out Object o) ? o : null;
+			}
+		}
+
 		internal virtual Object NameHolder { get { return this; } }
 
 		public string name

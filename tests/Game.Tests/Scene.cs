@@ -1,0 +1,32 @@
+using System.Reflection;
+using Cyrivan.FrameworkNs;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Game.Tests
+{
+	/// <summary>
+	/// Does what the player does before a scene runs: a fresh engine, the game started, and objects
+	/// built with the values a scene file would give them.
+	/// </summary>
+	internal static class Scene
+	{
+		public static void StartGame(byte[] save = null)
+		{
+			EngineLoop.Reset();
+			Startup.Start(save);
+		}
+
+		public static string Ref(Object o)
+		{
+			return "{\"instanceID\":" + o.GetInstanceID() + "}";
+		}
+
+		public static T Field<T>(object target, string name)
+		{
+			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
+		}
+	}
+}
