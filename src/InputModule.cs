@@ -16,6 +16,8 @@ namespace Cyrivan
 			{ GamingInputKeyMouse.Interact1, KeyCode.E },
 		};
 
+		public InputMgr Mgr { get; } = new InputMgr();
+
 		/// <summary>
 		/// The target the player faces, set by the player's aim.
 		/// </summary>
@@ -31,7 +33,7 @@ namespace Cyrivan
 		{
 			while (true)
 			{
-				if (Target != null && keyBinds.TryGetValue(Target.KeyMouse, out var key) && Input.GetKeyDown(key))
+				if (Mgr.InputEnabled && Target != null && keyBinds.TryGetValue(Target.KeyMouse, out var key) && Input.GetKeyDown(key))
 				{
 					Target.Trigger();
 				}

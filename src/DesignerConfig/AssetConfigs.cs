@@ -1706,3 +1706,22 @@ namespace Cyrivan.DesignerConfig
         }
     }
 }
+
+namespace Cyrivan.DesignerConfig
+{
+    public class AssetCreditsData : ScriptableObject, IConfig
+    {
+        public string key;
+        public UISystemV2.UIControl.CreditsData[] configList;
+
+        string IConfig.GetKey()
+        {
+            return key;
+        }
+
+        T[] IConfig.GetConfigs<T>()
+        {
+            return configList as T[];
+        }
+    }
+}

@@ -24,5 +24,10 @@ namespace Cyrivan.FrameworkNs
 		{
 			return Startup.Runner.StartCoroutine(routine);
 		}
+
+		protected ConfigReader<Row> CreateConfigReader<Row>(string key)
+		{
+			return ConfigStore.CreateReader<Row>(key);
+		}
 	}
 }

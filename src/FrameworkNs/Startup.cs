@@ -23,12 +23,13 @@ namespace Cyrivan.FrameworkNs
 		internal static MonoBehaviour Runner { get; private set; }
 
 		/// <summary>
-		/// OnInit of every module, then OnLoad of every module, then all load coroutines run to their
-		/// end; a given archive is read last.
+		/// The config tables load first; then OnInit of every module, OnLoad of every module, and all
+		/// load coroutines run to their end; a given archive is read last.
 		/// </summary>
 		public static void Start(byte[] archive = null)
 		{
 			Runner = new GameObject("Modules").AddComponent<ModuleRunner>();
+			RunToEnd(new[] { ConfigStore.Load() });
 			modules = typeof(Startup).Assembly.GetTypes()
 				.Where(t => !t.IsAbstract && typeof(ModuleBase).IsAssignableFrom(t))
 				.OrderBy(t => t.FullName)
@@ -42,22 +43,23 @@ namespace Cyrivan.FrameworkNs
 			{
 				module.Load();
 			}
-			foreach (var module in modules)
+			RunToEnd(modules.Select(m => m.LoadCoroutine()).Where(r => r != null));
+			if (archive != null)
 			{
-				var routine = module.LoadCoroutine();
-				if (routine != null)
-				{
-					loading++;
-					Runner.StartCoroutine(RunLoad(routine));
-				}
+				Read(archive);
+			}
+		}
+
+		private static void RunToEnd(IEnumerable<IEnumerator> routines)
+		{
+			foreach (var routine in routines)
+			{
+				loading++;
+				Runner.StartCoroutine(RunLoad(routine));
 			}
 			while (loading > 0)
 			{
 				EngineLoop.Step();
-			}
-			if (archive != null)
-			{
-				Read(archive);
 			}
 		}
 

@@ -38,8 +38,9 @@ namespace UnityEngine
 	}
 
 	/// <summary>
-	/// A bundle is a folder, data/&lt;bundle&gt;/, one &lt;asset&gt;.json a ScriptableObject. Other
-	/// asset types are art and load as blank placeholders; a GameObject is a prefab outside the scene.
+	/// A bundle is a folder, data/&lt;bundle&gt;/, one &lt;asset&gt;.json an asset. A ScriptableObject is
+	/// read from its file; other asset types are art and load as blank placeholders; a GameObject is a
+	/// prefab outside the scene. A missing file loads as null.
 	/// </summary>
 	public class AssetBundle : Object
 	{
@@ -72,11 +73,11 @@ namespace UnityEngine
 			string assetName = Path.GetFileNameWithoutExtension(name);
 			string key = type.FullName + "/" + assetName.ToLowerInvariant();
 			if (m_Loaded.TryGetValue(key, out Object loaded) && loaded) return loaded;
+			string file = FindFile(assetName);
+			if (file == null) return null;
 			Object asset;
 			if (typeof(ScriptableObject).IsAssignableFrom(type))
 			{
-				string file = FindFile(assetName);
-				if (file == null) return null;
 				ScriptableObject so = ScriptableObject.CreateWithoutMessages(type);
 				so.m_Name = assetName;
 				JsonUtility.FromJsonOverwrite(File.ReadAllText(file), so);
@@ -99,7 +100,12 @@ namespace UnityEngine
 
 		public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
 		{
-			return new AssetBundleRequest { m_Asset = LoadAsset(name, typeof(T)) };
+			return LoadAssetAsync(name, typeof(T));
+		}
+
+		public AssetBundleRequest LoadAssetAsync(string name, Type type)
+		{
+			return new AssetBundleRequest { m_Asset = LoadAsset(name, type) };
 		}
 
 		public void Unload(bool unloadAllLoadedObjects)

@@ -50,7 +50,7 @@ namespace Cyrivan.UISystemV2.UIControl
                 {
                     // Simplified and Traditional Chinese share the CN text; every other language
                     // gets English.
-                    case Language.Chinese:
+                    case Language.SimplifiedChinese:
                     case Language.TraditionalChinese:
                         return CN_Info;
 
@@ -65,7 +65,7 @@ namespace Cyrivan.UISystemV2.UIControl
                 Language language = Singleton<OptionMgr>.Instance.GetLanguageGame();
                 switch (language)
                 {
-                    case Language.Chinese:
+                    case Language.SimplifiedChinese:
                     case Language.TraditionalChinese:
                         // Clamps the end to the list size, so the last page may be short and a
                         // start past the end gives an empty string.
@@ -196,8 +196,9 @@ namespace Cyrivan.UISystemV2.UIControl
 
             DataNamePointer += 10;
             // The paging is based on the CN list, which matches the EN list in length. With 25
-            // names, calls start at 0, 10 and 20, and then 30 > 25 moves to the next entry.
-            if (DataNamePointer > data.CN_Name.Count)
+            // names, calls start at 0, 10 and 20, and then 30 >= 25 moves to the next entry; with
+            // 20 names, 20 >= 20 moves on after the second page.
+            if (DataNamePointer >= data.CN_Name.Count)
             {
                 DataNamePointer = 0;
                 DataPointer++;

@@ -1,9 +1,0 @@
-using System;
-
-namespace Cyrivan.FxNs
-{
-	[Serializable]
-	public class FxPrototype
-	{
-	}
-}
