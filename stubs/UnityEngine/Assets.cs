@@ -23,13 +23,6 @@ namespace UnityEngine
 		public float progress { get { return 1f; } }
 	}
 
-	public class AssetBundleCreateRequest : AsyncOperation
-	{
-		internal AssetBundle m_Bundle;
-
-		public AssetBundle assetBundle { get { return m_Bundle; } }
-	}
-
 	public class AssetBundleRequest : AsyncOperation
 	{
 		internal Object m_Asset;
@@ -55,16 +48,6 @@ namespace UnityEngine
 				return null;
 			}
 			return new AssetBundle { m_Folder = path, m_Name = Path.GetFileName(path.TrimEnd('/', '\\')) };
-		}
-
-		public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-		{
-			return new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path) };
-		}
-
-		public T LoadAsset<T>(string name) where T : Object
-		{
-			return (T)LoadAsset(name, typeof(T));
 		}
 
 		// The same asset loads as the same object until Unload.
@@ -96,11 +79,6 @@ namespace UnityEngine
 			}
 			m_Loaded[key] = asset;
 			return asset;
-		}
-
-		public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
-		{
-			return LoadAssetAsync(name, typeof(T));
 		}
 
 		public AssetBundleRequest LoadAssetAsync(string name, Type type)
@@ -140,14 +118,6 @@ namespace UnityEngine
 	/// </summary>
 	public static class JsonUtility
 	{
-		public static T FromJson<T>(string json)
-		{
-			object obj = SerializedFields.Create(typeof(T));
-			SerializedFields.FillNulls(obj, 0);
-			FromJsonOverwrite(json, obj);
-			return (T)obj;
-		}
-
 		public static void FromJsonOverwrite(string json, object objectToOverwrite)
 		{
 			using (JsonDocument doc = JsonDocument.Parse(json, new JsonDocumentOptions { AllowTrailingCommas = true, CommentHandling = JsonCommentHandling.Skip }))

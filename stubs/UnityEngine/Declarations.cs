@@ -98,19 +98,14 @@ namespace UnityEngine
 	// Without an animation controller: parameters are kept, there are no layers or states.
 	public class Animator : Behaviour
 	{
-		private readonly Dictionary<string, float> m_Floats = new Dictionary<string, float>();
-		private readonly Dictionary<string, bool> m_Bools = new Dictionary<string, bool>();
-
 		public int layerCount { get { return 0; } }
 
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return default(AnimatorStateInfo); }
 		public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) { return default(AnimatorStateInfo); }
 
-		public void SetTrigger(string name) { m_Bools[name] = true; }
-		public void SetBool(string name, bool value) { m_Bools[name] = value; }
-		public bool GetBool(string name) { return m_Bools.TryGetValue(name, out bool value) && value; }
-		public void SetFloat(string name, float value) { m_Floats[name] = value; }
-		public float GetFloat(string name) { return m_Floats.TryGetValue(name, out float value) ? value : 0f; }
+		public void SetTrigger(string name) { }
+		public void SetBool(string name, bool value) { }
+		public void SetFloat(string name, float value) { }
 
 		public void WriteDefaultValues()
 		{

@@ -255,42 +255,35 @@ namespace UnityEngine
 	}
 
 	/// <summary>
-	/// Keys are set by the host or a test through SetKey. GetKey follows at once; GetKeyDown and
-	/// GetKeyUp are true during the one frame (Step) after the change.
+	/// Keys are set by the host or a test through SetKey; GetKeyDown is true during the one frame
+	/// (Step) after a key goes down.
 	/// </summary>
 	public static class Input
 	{
 		private static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
 		private static HashSet<KeyCode> s_PendingDown = new HashSet<KeyCode>();
-		private static HashSet<KeyCode> s_PendingUp = new HashSet<KeyCode>();
 		private static HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
-		private static HashSet<KeyCode> s_Up = new HashSet<KeyCode>();
 
-		public static bool GetKey(KeyCode key) { return s_Held.Contains(key); }
 		public static bool GetKeyDown(KeyCode key) { return s_Down.Contains(key); }
-		public static bool GetKeyUp(KeyCode key) { return s_Up.Contains(key); }
 
 		// Not Unity: presses (down true) or releases a key.
 		public static void SetKey(KeyCode key, bool down)
 		{
-			if (down ? s_Held.Add(key) : s_Held.Remove(key)) (down ? s_PendingDown : s_PendingUp).Add(key);
+			if (!down) s_Held.Remove(key);
+			else if (s_Held.Add(key)) s_PendingDown.Add(key);
 		}
 
 		internal static void NextFrame()
 		{
 			s_Down = s_PendingDown;
-			s_Up = s_PendingUp;
 			s_PendingDown = new HashSet<KeyCode>();
-			s_PendingUp = new HashSet<KeyCode>();
 		}
 
 		internal static void Reset()
 		{
 			s_Held.Clear();
 			s_PendingDown.Clear();
-			s_PendingUp.Clear();
 			s_Down.Clear();
-			s_Up.Clear();
 		}
 	}
 
@@ -350,8 +343,6 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static void Log(object message) { Console.Out.WriteLine(message); }
-		public static void LogWarning(object message) { Console.Error.WriteLine("Warning: " + message); }
 		public static void LogError(object message) { Console.Error.WriteLine("Error: " + message); }
 	}
 }
