@@ -3,6 +3,7 @@ using System.Linq;
 using Cyrivan;
 using Cyrivan.FrameworkNs;
 using Cyrivan.ItemSwitchNs;
+using Cyrivan.ScreenFxNs;
 using Xunit;
 
 namespace Game.Tests
@@ -26,7 +27,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void StartCreatesEachModuleOnceAndTerminateClearsSelf()
+		public void StartCreatesAndLoadsEachModuleOnceAndTerminateClearsSelf()
 		{
 			Scene.StartGame();
 			var selves = ModuleTypes().Select(Self).ToList();
@@ -34,6 +35,8 @@ namespace Game.Tests
 			Assert.Contains(typeof(InputModule), ModuleTypes());
 			Assert.All(ModuleTypes().Zip(selves), p => Assert.IsType(p.First, p.Second));
 			Assert.Equal(selves.Count, selves.Distinct().Count());
+			// The load coroutines have run to their end before the game's first frame.
+			Assert.NotNull(Scene.Field<ScreenEffectScriptableObject>(Module<ScreenEffectModule>.Self, "setting"));
 
 			Startup.Terminate();
 			Assert.All(ModuleTypes(), t => Assert.Null(Self(t)));
