@@ -36,12 +36,13 @@ namespace Cyrivan.FxNs
 		{
 			var operation = AssetMgr.CreateAssetProvider("fx").LoadAssetAsync<GameObject>(path);
 			yield return operation;
+			var prefab = operation.GetAsset();
 			// The effect may be destroyed before its prefab has loaded.
-			if (handle.Destroyed || operation.GetAsset() == null)
+			if (handle.Destroyed || prefab == null)
 			{
 				yield break;
 			}
-			handle.Effect = Object.Instantiate(operation.GetAsset());
+			handle.Effect = Object.Instantiate(prefab);
 			handle.Effect.transform.position = position;
 			handle.Effect.transform.rotation = rotation;
 		}
