@@ -17,12 +17,17 @@ namespace Cyrivan.FrameworkNs
 
 		public AssetLoadOperation<T> LoadAssetAsync<T>(string name, int timeoutMs = 0) where T : UnityEngine.Object
 		{
-			return new AssetLoadOperation<T>(bundle == null ? null : bundle.LoadAssetAsync(name, typeof(T)));
+			return new AssetLoadOperation<T>(Request(name, typeof(T)));
 		}
 
 		internal AssetLoadOperation<UnityEngine.Object> LoadAssetAsync(string name, Type type)
 		{
-			return new AssetLoadOperation<UnityEngine.Object>(bundle == null ? null : bundle.LoadAssetAsync(name, type));
+			return new AssetLoadOperation<UnityEngine.Object>(Request(name, type));
+		}
+
+		private AssetBundleRequest Request(string name, Type type)
+		{
+			return bundle == null ? null : bundle.LoadAssetAsync(name, type);
 		}
 	}
 }
