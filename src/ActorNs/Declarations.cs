@@ -6,10 +6,6 @@ namespace Cyrivan.ActorNs
 	{
 	}
 
-	public class Player
-	{
-	}
-
 	public class LookAtTarget
 	{
 	}
