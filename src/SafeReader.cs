@@ -18,5 +18,10 @@ namespace Cyrivan
 		{
 			return reader.ReadInt32();
 		}
+
+		public string ReadString()
+		{
+			return reader.ReadString();
+		}
 	}
 }

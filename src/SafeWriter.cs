@@ -18,5 +18,10 @@ namespace Cyrivan
 		{
 			writer.Write(value);
 		}
+
+		public void WriteString(string value)
+		{
+			writer.Write(value);
+		}
 	}
 }

@@ -13,11 +13,6 @@ namespace Cyrivan.IllustrationNs
 	}
 
 	[Serializable]
-	public class IllustrationConfig
-	{
-	}
-
-	[Serializable]
 	public class IllustrationItemConfig
 	{
 	}

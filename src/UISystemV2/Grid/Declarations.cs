@@ -1,10 +1,5 @@
 namespace Cyrivan.UISystemV2.Grid
 {
-	public class GridElement
-	{
-		public delegate void EventBool(bool value);
-	}
-
 	public class CalendarDetailElement
 	{
 	}

@@ -1,18 +1,10 @@
 namespace Cyrivan.UISystemV2.UI
 {
-	public class UIBase
-	{
-	}
-
 	public class UIContext
 	{
 	}
 
 	public class UIPartBase
-	{
-	}
-
-	public class UISystemMgr
 	{
 	}
 

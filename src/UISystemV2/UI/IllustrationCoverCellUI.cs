@@ -33,9 +33,9 @@ public class IllustrationCoverCellUI : GridElement
         var catalogPreset = Module<IllustrationModule>.Self.Setting.GetCatalogPreset(type);
         nameText.text = TextMgr.GetStr(catalogPreset.nameId);
 
-        var statePreset = Module<IllustrationModule>.Self.Setting.GetStatePreset(StateType.Unlocked);
-        var unlockedCount = Module<IllustrationModule>.Self.GetCount(type, StateType.Unlocked);
-        var totalCount = Module<IllustrationModule>.Self.GetConfigCount(type, StateType.Hidden);
+        var statePreset = Module<IllustrationModule>.Self.Setting.GetStatePreset(IllustrationNs.StateType.Unlocked);
+        var unlockedCount = Module<IllustrationModule>.Self.GetCount(type, IllustrationNs.StateType.Unlocked);
+        var totalCount = Module<IllustrationModule>.Self.GetConfigCount(type, IllustrationNs.StateType.Hidden);
         countText.text = string.Format("{0} {1}/{2}", TextMgr.GetStr(statePreset.nameId), unlockedCount, totalCount);
     }
 

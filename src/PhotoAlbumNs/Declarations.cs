@@ -1,6 +1,0 @@
-namespace Cyrivan.PhotoAlbumNs
-{
-	public class Photo
-	{
-	}
-}
