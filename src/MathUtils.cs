@@ -119,7 +119,7 @@ public class MathUtils
 	/// </summary>
 	public static float LerpByUnscaledDeltaTIme(float current, float target, float omega, float omegaTargetInterval = 0.016f)
 	{
-		return Mathf.Lerp(target, current, 1f - Mathf.Pow(1f - omega, Time.unscaledDeltaTime / omegaTargetInterval));
+		return Mathf.Lerp(current, target, 1f - Mathf.Pow(1f - omega, Time.unscaledDeltaTime / omegaTargetInterval));
 	}
 
 	public static Vector3 LerpByUnscaledDeltaTIme(Vector3 current, Vector3 target, float omega, float omegaTargetInterval = 0.016f)

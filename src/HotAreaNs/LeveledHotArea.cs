@@ -205,7 +205,7 @@ namespace Cyrivan.HotAreaNs
 			var agentPos = agent.GetPos();
 			var sqrDis   = ComputeSqrMagnitude(agentPos);
 
-			var levelIndex = levelChangeInfos.Length - 1;
+			var levelIndex = levelChangeInfos.Length;
 			for (int i = 0; i < levelChangeInfos.Length; i++)
 			{
 				if (sqrDis < levelChangeInfos[i].sqrDistance)
