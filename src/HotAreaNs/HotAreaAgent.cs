@@ -4,13 +4,11 @@ namespace Cyrivan.HotAreaNs
 {
 	/// <summary>
 	/// A scene object that a LeveledHotArea sorts by its position. It keeps what the area last
-	/// told it: whether it is within its own distance, and its tier.
+	/// told it: whether it is within its own distance.
 	/// </summary>
 	public class HotAreaAgent : MonoBehaviour, IAgent
 	{
 		public bool InArea { get; private set; }
-
-		public int Level { get; private set; }
 
 		public void EnterArea()
 		{
@@ -29,7 +27,6 @@ namespace Cyrivan.HotAreaNs
 
 		public void LevelIndex(int levelIndex)
 		{
-			Level = levelIndex;
 		}
 	}
 }
