@@ -12,10 +12,6 @@ namespace Cyrivan
 	{
 	}
 
-	public class GameDateTime
-	{
-	}
-
 	public class Region
 	{
 	}

@@ -1,9 +1,5 @@
 using System;
 
-public class DoubleInt
-{
-}
-
 public struct GradeChanceData
 {
 }

@@ -7,5 +7,9 @@ namespace Cyrivan
 	/// </summary>
 	public class GlobalMisc : ScriptableObject
 	{
+		/// <summary>
+		/// The price factor of each item grade, indexed by GradeType.
+		/// </summary>
+		public float[] PriceGradeFloat;
 	}
 }

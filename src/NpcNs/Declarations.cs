@@ -8,11 +8,6 @@ namespace Cyrivan.NpcNs
 	}
 
 	[Serializable]
-	public class NpcProtoData
-	{
-	}
-
-	[Serializable]
 	public class NpcRandomCountData
 	{
 	}
@@ -24,10 +19,6 @@ namespace Cyrivan.NpcNs
 
 	[Serializable]
 	public class NpcWeaponData
-	{
-	}
-
-	public class Npc
 	{
 	}
 }

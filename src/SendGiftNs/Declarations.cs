@@ -3,11 +3,6 @@ using System;
 namespace Cyrivan.SendGiftNs
 {
 	[Serializable]
-	public class GiftItemData
-	{
-	}
-
-	[Serializable]
 	public class GiftLikeTell
 	{
 	}

@@ -356,6 +356,7 @@ namespace Cyrivan.SocialNs
 		PetLoyal,
 	}
 
+	[Serializable]
 	public struct SocialLevelData
 	{
 		public int nameId;

@@ -1,0 +1,11 @@
+using System;
+
+namespace Cyrivan.SendGiftNs
+{
+    [Serializable]
+    public struct GiftDialog
+    {
+        public string SpecialDialogID;
+        public GiftTagDialog[] TagDialogs;
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Cyrivan.SendGiftNs
+{
+    [Serializable]
+    public struct GiftFavorValue
+    {
+        public int DefaultGainValue;
+        public GiftFavorValueSpecial[] SpecialValues;
+    }
+}
