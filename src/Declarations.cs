@@ -16,10 +16,6 @@ namespace Cyrivan
 	{
 	}
 
-	public class Region
-	{
-	}
-
 	public class RangeValue
 	{
 		public class RangeInt

@@ -16,7 +16,6 @@ namespace Cyrivan.Model { }
 namespace Cyrivan.Operate { }
 namespace Cyrivan.PlayerNs { }
 namespace Cyrivan.PlayerNs.Network { }
-namespace Cyrivan.RegionNs { }
 namespace Cyrivan.Sandbox { }
 namespace Cyrivan.SceneBuilding { }
 namespace Cyrivan.TeamNs { }

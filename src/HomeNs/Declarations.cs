@@ -30,10 +30,6 @@ namespace Cyrivan.HomeNs
 	{
 	}
 
-	public class Area
-	{
-	}
-
 	public class BorderGroup
 	{
 	}
@@ -62,31 +58,11 @@ namespace Cyrivan.HomeNs
 	{
 	}
 
-	public class RoomRegionContainer
-	{
-	}
-
 	public class StairGroup
 	{
 	}
 
 	public class UnitGroup
-	{
-	}
-
-	public class CellIndex
-	{
-	}
-
-	public class ItemPutInfo
-	{
-	}
-
-	public class HomeToolRange
-	{
-	}
-
-	public class Unit
 	{
 	}
 

@@ -3,11 +3,6 @@ using System;
 namespace Cyrivan.ItemNs
 {
 	[Serializable]
-	public class ItemPrototype
-	{
-	}
-
-	[Serializable]
 	public class ItemSourceData
 	{
 	}

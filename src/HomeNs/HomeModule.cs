@@ -1,0 +1,55 @@
+using System.Collections;
+using System.Collections.Generic;
+using Cyrivan.FrameworkNs;
+
+namespace Cyrivan.HomeNs
+{
+	/// <summary>
+	/// The home: its rooms, built from HomeSetting, and the units placed in them, saved with the
+	/// game.
+	/// </summary>
+	public class HomeModule : ArchivableModule<HomeModule>
+	{
+		private readonly List<RoomRegionContainer> rooms = new List<RoomRegionContainer>();
+
+		protected override IEnumerator GetLoadCoroutine()
+		{
+			yield return HomeSetting.LoadAsync();
+			foreach (HomeSetting.RoomSetting room in HomeSetting.Instance.rooms)
+			{
+				rooms.Add(new RoomRegionContainer(room));
+			}
+		}
+
+		public RoomRegionContainer GetRoom(int id)
+		{
+			return rooms.Find(room => room.id == id);
+		}
+
+		protected override void Serialize(SafeWriter w)
+		{
+			w.WriteInt32(rooms.Count);
+			foreach (RoomRegionContainer room in rooms)
+			{
+				w.WriteInt32(room.id);
+				foreach (Region region in room.regions)
+				{
+					region.Serialize(w);
+				}
+			}
+		}
+
+		protected override void Deserialize(SafeReader r)
+		{
+			int count = r.ReadInt32();
+			for (int i = 0; i < count; i++)
+			{
+				RoomRegionContainer room = GetRoom(r.ReadInt32());
+				foreach (Region region in room.regions)
+				{
+					region.Deserialize(r);
+				}
+			}
+		}
+	}
+}

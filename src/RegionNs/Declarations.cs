@@ -1,0 +1,6 @@
+namespace Cyrivan.RegionNs
+{
+	public class Region
+	{
+	}
+}
