@@ -84,6 +84,8 @@ namespace Cyrivan.HomeViewerNs
 			{
 				return;
 			}
+			// The base keeps this aim's direction only after this update; GetAreaRot reads it now.
+			lastDirection = direction;
 			Vector3 euler = new Vector3(0f, 90f * (int)GetAreaRot(views[focusRegion]), 0f);
 			if (unitConfig != null)
 			{
