@@ -12,10 +12,6 @@ namespace Cyrivan
 	{
 	}
 
-	public class Region
-	{
-	}
-
 	public class RangeValue
 	{
 		public class RangeInt

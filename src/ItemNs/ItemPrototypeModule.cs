@@ -19,6 +19,11 @@ namespace Cyrivan.ItemNs
 			}
 		}
 
+		public ItemPrototype Get(int id)
+		{
+			return prototypes.TryGetValue(id, out var prototype) ? prototype : null;
+		}
+
 		public DoubleInt GetSellPrice(int itemId)
 		{
 			return prototypes[itemId].sellPrice;
