@@ -4,10 +4,6 @@ namespace Cyrivan
 	{
 	}
 
-	public class Locker
-	{
-	}
-
 	public class IdCount
 	{
 	}

@@ -95,29 +95,6 @@ namespace UnityEngine
 	{
 	}
 
-	// Without an animation controller: parameters are kept, there are no layers or states.
-	public class Animator : Behaviour
-	{
-		public int layerCount { get { return 0; } }
-
-		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return default(AnimatorStateInfo); }
-		public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) { return default(AnimatorStateInfo); }
-
-		public void SetTrigger(string name) { }
-		public void SetBool(string name, bool value) { }
-		public void SetFloat(string name, float value) { }
-
-		public void WriteDefaultValues()
-		{
-		}
-	}
-
-	public struct AnimatorStateInfo
-	{
-		// No state carries a tag without a controller.
-		public bool IsTag(string tag) { return false; }
-	}
-
 	public class Material : Object
 	{
 		private readonly Dictionary<string, float> m_Floats = new Dictionary<string, float>();

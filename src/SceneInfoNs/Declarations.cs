@@ -1,6 +1,0 @@
-namespace Cyrivan.SceneInfoNs
-{
-	public class SceneInfoData
-	{
-	}
-}
