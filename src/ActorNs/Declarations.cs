@@ -2,10 +2,6 @@ using System;
 
 namespace Cyrivan.ActorNs
 {
-	public class Actor
-	{
-	}
-
 	public class LookAtTarget
 	{
 	}

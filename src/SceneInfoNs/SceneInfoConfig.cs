@@ -10,10 +10,15 @@ namespace Cyrivan.SceneInfoNs
 	public class SceneInfoConfig : ScriptableObject
 	{
 		public List<SceneDramaData> sceneDramaDatas;
+		public List<SceneAreaData> sceneAreaDatas;
 
 		public void Foreach(Action<SceneInfoData> action)
 		{
 			foreach (var data in sceneDramaDatas)
+			{
+				action(data);
+			}
+			foreach (var data in sceneAreaDatas)
 			{
 				action(data);
 			}
