@@ -7,5 +7,9 @@ namespace Cyrivan
 	/// </summary>
 	public class GlobalMisc : ScriptableObject
 	{
+		// The sky lanterns' wind power: a random value between x and y.
+		public Vector2 kmlWinPower;
+
+		public float lmlRandPower;
 	}
 }

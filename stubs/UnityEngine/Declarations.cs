@@ -144,6 +144,24 @@ namespace UnityEngine
 	{
 		[SerializeField] private Material[] m_Materials = new Material[0];
 		private bool m_Instanced;
+		// The mesh's box in the renderer's own space.
+		[SerializeField] private Bounds m_LocalBounds;
+
+		// The world-space box around the local box.
+		public Bounds bounds
+		{
+			get
+			{
+				Matrix4x4 toWorld = transform.localToWorldMatrix;
+				Bounds world = new Bounds(toWorld.MultiplyPoint3x4(m_LocalBounds.center), Vector3.zero);
+				for (int i = 0; i < 8; i++)
+				{
+					Vector3 e = m_LocalBounds.extents;
+					world.Encapsulate(toWorld.MultiplyPoint3x4(m_LocalBounds.center + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
+				}
+				return world;
+			}
+		}
 
 		// The first read gives the renderer its own copies of its materials, as in Unity.
 		public Material[] materials
