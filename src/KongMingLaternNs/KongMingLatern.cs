@@ -93,11 +93,11 @@ namespace Cyrivan.KongMingLaternNs
 
         void OnDestroy()
         {
-            // Reads the field through Instance's null check, because calling Instance during
-            // teardown would create a new manager.
-            if(KongMingLaternMgr.Instance != null)
+            // Reads the field, not Instance, because calling Instance during teardown would
+            // create a new manager.
+            if(KongMingLaternMgr.instance != null)
             {
-                KongMingLaternMgr.Instance.Unregist(this);
+                KongMingLaternMgr.instance.Unregist(this);
             }
         }
 
@@ -231,7 +231,7 @@ namespace Cyrivan.KongMingLaternNs
 
     public class KongMingLaternMgr : MonoBehaviour
     {
-        private static KongMingLaternMgr instance;
+        internal static KongMingLaternMgr instance;
         public static KongMingLaternMgr Instance
         {
             get
@@ -347,6 +347,7 @@ namespace Cyrivan.KongMingLaternNs
                 // The recycle coroutine runs on CoroutineMgr, so it is stopped there and not on
                 // this component.
                 Singleton<CoroutineMgr>.Instance.StopCoroutine(recycleTask);
+                recycleTask = null;
             }
         }
 

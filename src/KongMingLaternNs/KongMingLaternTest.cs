@@ -39,7 +39,7 @@ namespace Cyrivan.KongMingLaternNs
                 var go = Instantiate(prefab, transform);
                 go.SetActive(true);
 
-                prefab.transform.localPosition = new Vector3
+                go.transform.localPosition = area.center + new Vector3
                     (
                         Random.Range(-area.extents.x, area.extents.x),
                         Random.Range(-area.extents.y, area.extents.y),
