@@ -11,5 +11,10 @@ namespace Cyrivan
 		/// The price factor of each item grade, indexed by GradeType.
 		/// </summary>
 		public float[] PriceGradeFloat;
+
+		// The sky lanterns' wind power: a random value between x and y.
+		public Vector2 kmlWinPower;
+
+		public float lmlRandPower;
 	}
 }
