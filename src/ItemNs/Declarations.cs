@@ -12,10 +12,6 @@ namespace Cyrivan.ItemNs
 	{
 	}
 
-	public class ItemInstance
-	{
-	}
-
 	public class ItemDescriptionCollector
 	{
 	}

@@ -1,16 +1,5 @@
-using System;
-
 namespace Cyrivan.MachineNs
 {
-	[Serializable]
-	public class MachineConfig
-	{
-	}
-
-	public class MachineBase
-	{
-	}
-
 	public class MachineSetting
 	{
 	}
