@@ -29,6 +29,14 @@ namespace Cyrivan
 			get { return value.Day; }
 		}
 
+		/// <summary>
+		/// Minutes since the calendar's first day.
+		/// </summary>
+		public int TotalMinutes
+		{
+			get { return (int)(value.Ticks / TimeSpan.TicksPerMinute); }
+		}
+
 		public GameDateTime AddMinutes(int minutes)
 		{
 			return new GameDateTime(value.AddMinutes(minutes));

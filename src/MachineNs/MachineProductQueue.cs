@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using Cyrivan.FrameworkNs;
 using Cyrivan.ItemNs;
+using Cyrivan.TimeNs;
 using UnityEngine;
 
 namespace Cyrivan.MachineNs
@@ -66,7 +68,7 @@ namespace Cyrivan.MachineNs
 
 		private static double Now()
 		{
-			return 0;
+			return Module<TimeModule>.Self.CurrentTime.TotalMinutes;
 		}
 	}
 }
