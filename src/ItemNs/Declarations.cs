@@ -7,10 +7,6 @@ namespace Cyrivan.ItemNs
 	{
 	}
 
-	public class ItemInstance
-	{
-	}
-
 	public class ItemDescriptionCollector
 	{
 	}
