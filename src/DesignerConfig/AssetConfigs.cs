@@ -1725,3 +1725,22 @@ namespace Cyrivan.DesignerConfig
         }
     }
 }
+
+namespace Cyrivan.DesignerConfig
+{
+    public class AssetUnitGroup : ScriptableObject, IConfig
+    {
+        public string key;
+        public HomeNs.UnitGroup[] configList;
+
+        string IConfig.GetKey()
+        {
+            return key;
+        }
+
+        T[] IConfig.GetConfigs<T>()
+        {
+            return configList as T[];
+        }
+    }
+}

@@ -62,10 +62,6 @@ namespace Cyrivan.HomeNs
 	{
 	}
 
-	public class UnitGroup
-	{
-	}
-
 	public class PlantingTankUnit
 	{
 	}

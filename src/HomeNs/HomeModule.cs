@@ -14,9 +14,20 @@ namespace Cyrivan.HomeNs
 
 		public string HomeName { get; set; } = string.Empty;
 
+		/// <summary>
+		/// The home's upgrade slots, from the UnitGroup table.
+		/// </summary>
+		public ConfigReader<UnitGroup> UpgradeGroups { get; private set; }
+
+		protected override void OnInit()
+		{
+			UpgradeGroups = CreateConfigReader<UnitGroup>("UnitGroup");
+		}
+
 		protected override IEnumerator GetLoadCoroutine()
 		{
 			yield return HomeSetting.LoadAsync();
+			yield return HomeCombineSettings.LoadAsync();
 			foreach (HomeSetting.RoomSetting room in HomeSetting.Instance.rooms)
 			{
 				rooms.Add(new RoomRegionContainer(room));
@@ -26,6 +37,18 @@ namespace Cyrivan.HomeNs
 		public RoomRegionContainer GetRoom(int id)
 		{
 			return rooms.Find(room => room.id == id);
+		}
+
+		public UnitGroup GetUpgradeGroup(int itemId)
+		{
+			for (int i = 0; i < UpgradeGroups.Count; i++)
+			{
+				if (UpgradeGroups[i].GetLevel(itemId) >= 0)
+				{
+					return UpgradeGroups[i];
+				}
+			}
+			return null;
 		}
 
 		protected override void Serialize(SafeWriter w)

@@ -71,6 +71,19 @@ namespace Cyrivan.HomeNs
 			return Prototype.unitSize;
 		}
 
+		/// <summary>
+		/// The upgrade slot that has this item among its levels, or null.
+		/// </summary>
+		public UnitGroup GetUpgradeGroup()
+		{
+			return Module<HomeModule>.Self.GetUpgradeGroup(itemId);
+		}
+
+		public int GetUpgradeCurrentLevel(UnitGroup upgradableUnitGroup)
+		{
+			return upgradableUnitGroup.GetLevel(itemId);
+		}
+
 		public void Serialize(SafeWriter w)
 		{
 			w.WriteInt32(itemId);
@@ -98,9 +111,6 @@ namespace Cyrivan.HomeNs
 
 		public bool CanCustom() { throw new NotImplementedException(); }
 
-		public UnitGroup GetUpgradeGroup() { throw new NotImplementedException(); }
-
-		public int GetUpgradeCurrentLevel(UnitGroup upgradableUnitGroup) { throw new NotImplementedException(); }
 
 		public UnitType GetUnitType() { throw new NotImplementedException(); }
 

@@ -16,5 +16,22 @@ namespace Cyrivan.HomeNs
 			}
 			return direction.z >= 0f ? Rotation.Up : Rotation.Down;
 		}
+
+		/// <summary>
+		/// The ground direction a rotation faces, the inverse of GetPlayerRotation.
+		/// </summary>
+		public static Vector3 GetVector3FromRotation(this Rotation rot)
+		{
+			switch (rot)
+			{
+				case Rotation.Right:
+					return Vector3.right;
+				case Rotation.Down:
+					return Vector3.back;
+				case Rotation.Left:
+					return Vector3.left;
+			}
+			return Vector3.forward;
+		}
 	}
 }

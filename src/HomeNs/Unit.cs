@@ -1,3 +1,5 @@
+using System;
+
 namespace Cyrivan.HomeNs
 {
 	/// <summary>
@@ -16,5 +18,32 @@ namespace Cyrivan.HomeNs
 		}
 
 		public Region InRegion { get; internal set; }
+
+		/// <summary>
+		/// The upgrade slot this unit fills; null for a unit that has none.
+		/// </summary>
+		public UnitGroup upgradableUnitGroup
+		{
+			get { return item.GetUpgradeGroup(); }
+		}
+
+		/// <summary>
+		/// Releases the unit for good: it belongs to no region any more, and onTakeUp gets what it
+		/// was made from.
+		/// </summary>
+		public void TakeUp(Action<IUnitDataProvider> onTakeUp)
+		{
+			InRegion = null;
+			onTakeUp(item);
+		}
+
+		/// <summary>
+		/// Lifts the unit out of its region's grid, then releases it.
+		/// </summary>
+		public void TakeUpFromInRegion(Action<IUnitDataProvider> onTakeUp)
+		{
+			InRegion.FetchUnitHandle(info.cellIndex);
+			TakeUp(onTakeUp);
+		}
 	}
 }

@@ -58,6 +58,8 @@ namespace Cyrivan.UISystemV2.UI
 			{
 				case StateType.HomeNameEdit:
 					return new HomeNameEditControl(this);
+				case StateType.BuildingEditor:
+					return new BuildingEditorControl();
 			}
 			return null;
 		}

@@ -50,6 +50,8 @@ namespace Cyrivan.UISystemV2.UIControl
                             {
                                 processTag = p.BeforeUpgrade();
                             }
+                            Region beforeRegion = curMoveNormal.InRegion;
+                            ItemPutInfo beforeInfo = curMoveNormal.info;
                             curMoveNormal.TakeUpFromInRegion(_ => { });
                             region.PutDownUnit(info, curProvider, false);
                             Unit unitByCell = region.GetUnitByCell(info.cellIndex);
@@ -58,7 +60,7 @@ namespace Cyrivan.UISystemV2.UIControl
                             {
                                 p2.AfterUpgrade(processTag);
                             }
-                            var record = new UpgradeUpgradeRecord(curMoveNormal, unitByCell, curMoveNormal.InRegion, region, curMoveNormal.info, info, upgradableUnits, archiveItemCurIndex, upgradeTmpGold, upgradeTmpItems);
+                            var record = new UpgradeUpgradeRecord(curMoveNormal, unitByCell, beforeRegion, region, beforeInfo, info, upgradableUnits, archiveItemCurIndex, upgradeTmpGold, upgradeTmpItems);
                             CommonControl.recorder.Push(record);
                             AudioBuildingPutDown(ConvertSize(curMoveNormal.item.GetUnitSize()));
                             FreshMenu();
