@@ -23,5 +23,10 @@ namespace Cyrivan
 		{
 			return reader.ReadString();
 		}
+
+		public float ReadSingle()
+		{
+			return reader.ReadSingle();
+		}
 	}
 }

@@ -23,5 +23,10 @@ namespace Cyrivan
 		{
 			writer.Write(value);
 		}
+
+		public void WriteSingle(float value)
+		{
+			writer.Write(value);
+		}
 	}
 }

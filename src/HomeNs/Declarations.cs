@@ -20,16 +20,6 @@ namespace Cyrivan.HomeNs
 	{
 	}
 
-	[Serializable]
-	public class HomeItemCustomConfig
-	{
-	}
-
-	[Serializable]
-	public class HomeItemCustomMatCostConfig
-	{
-	}
-
 	public class Area
 	{
 	}

@@ -134,6 +134,7 @@ namespace UnityEngine
 
 		public bool HasProperty(string name) { return m_Floats.ContainsKey(name); }
 		public void SetFloat(string name, float value) { m_Floats[name] = value; }
+		public void SetColor(string name, Color value) { }
 
 		public void DisableKeyword(string keyword)
 		{
@@ -244,6 +245,10 @@ namespace UnityEngine.UI
 	public abstract class Graphic : MonoBehaviour
 	{
 		public RectTransform rectTransform { get { return (RectTransform)transform; } }
+
+		[SerializeField] private Color m_Color = new Color(1f, 1f, 1f, 1f);
+
+		public Color color { get { return m_Color; } set { m_Color = value; } }
 	}
 
 	public abstract class MaskableGraphic : Graphic

@@ -48,10 +48,6 @@ namespace Cyrivan.UISystemV2.UI
 	{
 	}
 
-	public class HomeItemCustomMaterialInfo
-	{
-	}
-
 	public class MuseumItemInfo
 	{
 	}
