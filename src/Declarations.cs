@@ -4,19 +4,7 @@ namespace Cyrivan
 	{
 	}
 
-	public class Locker
-	{
-	}
-
 	public class IdCount
-	{
-	}
-
-	public class GameDateTime
-	{
-	}
-
-	public class Region
 	{
 	}
 

@@ -20,10 +20,6 @@ namespace Cyrivan.HomeNs
 	{
 	}
 
-	public class Area
-	{
-	}
-
 	public class BorderGroup
 	{
 	}
@@ -52,31 +48,11 @@ namespace Cyrivan.HomeNs
 	{
 	}
 
-	public class RoomRegionContainer
-	{
-	}
-
 	public class StairGroup
 	{
 	}
 
 	public class UnitGroup
-	{
-	}
-
-	public class CellIndex
-	{
-	}
-
-	public class ItemPutInfo
-	{
-	}
-
-	public class HomeToolRange
-	{
-	}
-
-	public class Unit
 	{
 	}
 
