@@ -5,12 +5,15 @@ using Cyrivan.FrameworkNs;
 namespace Cyrivan.HomeNs
 {
 	/// <summary>
-	/// The player's home: its name, its rooms, built from HomeSetting, and the units placed in them,
-	/// saved with the game.
+	/// The player's home: its name, the restyling materials seen, its rooms, built from HomeSetting,
+	/// and the units placed in them, saved with the game.
 	/// </summary>
 	public class HomeModule : ArchivableModule<HomeModule>
 	{
 		private readonly List<RoomRegionContainer> rooms = new List<RoomRegionContainer>();
+
+		// The restyling materials the player has looked at.
+		private readonly HashSet<int> seenCustomMaterials = new HashSet<int>();
 
 		public string HomeName { get; set; } = string.Empty;
 
@@ -28,9 +31,24 @@ namespace Cyrivan.HomeNs
 			return rooms.Find(room => room.id == id);
 		}
 
+		public bool IsCustomMaterialNew(int material)
+		{
+			return !seenCustomMaterials.Contains(material);
+		}
+
+		public void SetCustomMaterialSeen(int material)
+		{
+			seenCustomMaterials.Add(material);
+		}
+
 		protected override void Serialize(SafeWriter w)
 		{
 			w.WriteString(HomeName);
+			w.WriteInt32(seenCustomMaterials.Count);
+			foreach (int material in seenCustomMaterials)
+			{
+				w.WriteInt32(material);
+			}
 			w.WriteInt32(rooms.Count);
 			foreach (RoomRegionContainer room in rooms)
 			{
@@ -45,6 +63,11 @@ namespace Cyrivan.HomeNs
 		protected override void Deserialize(SafeReader r)
 		{
 			HomeName = r.ReadString();
+			int seen = r.ReadInt32();
+			for (int i = 0; i < seen; i++)
+			{
+				seenCustomMaterials.Add(r.ReadInt32());
+			}
 			int count = r.ReadInt32();
 			for (int i = 0; i < count; i++)
 			{

@@ -18,6 +18,11 @@ namespace Cyrivan.HomeNs
 			this.itemId = itemId;
 		}
 
+		public int ItemId
+		{
+			get { return itemId; }
+		}
+
 		private ItemPrototype Prototype
 		{
 			get { return Module<ItemPrototypeModule>.Self.Get(itemId); }

@@ -108,7 +108,8 @@ namespace Cyrivan.HomeNs
 		}
 
 		/// <summary>
-		/// Each unit as its provider's type id, the provider's own data and its put info.
+		/// Each unit as its provider's type id, the provider's own data, its put info and its custom
+		/// data if it has any.
 		/// </summary>
 		internal void Serialize(SafeWriter w)
 		{
@@ -120,6 +121,8 @@ namespace Cyrivan.HomeNs
 				w.WriteInt32(unit.info.cellIndex.row);
 				w.WriteInt32(unit.info.cellIndex.column);
 				w.WriteInt32((int)unit.info.rotation);
+				w.WriteInt32(unit.customData == null ? 0 : 1);
+				unit.customData?.Serialize(w);
 			}
 		}
 
@@ -131,6 +134,10 @@ namespace Cyrivan.HomeNs
 				IUnitDataProvider provider = ReadProvider(r.ReadInt32(), r);
 				var info = new ItemPutInfo(new CellIndex(r.ReadInt32(), r.ReadInt32()), (Rotation)r.ReadInt32());
 				PutDownUnit(info, provider, false);
+				if (r.ReadInt32() == 1)
+				{
+					GetUnitByCell(info.cellIndex).customData = HomeItemCustomData.Deserialize(r);
+				}
 			}
 		}
 

@@ -10,6 +10,11 @@ namespace Cyrivan.HomeNs
 
 		public ItemPutInfo info;
 
+		/// <summary>
+		/// How the unit is restyled; null while it keeps its own look.
+		/// </summary>
+		public HomeItemCustomData customData;
+
 		public Unit(IUnitDataProvider item)
 		{
 			this.item = item;

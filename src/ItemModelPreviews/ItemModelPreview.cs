@@ -44,6 +44,7 @@ namespace Cyrivan.ItemModelPreviews
             {
                 Destroy(curDisplay);
             }
+            unitViewer = null;
 
             foreach (var item in instanceMats)
             {

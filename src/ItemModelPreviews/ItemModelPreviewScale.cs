@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Cyrivan;
+using Cyrivan.FrameworkNs;
 using UnityEngine;
 
 namespace Cyrivan.ItemModelPreviews

@@ -1,5 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
 using Cyrivan.FrameworkNs;
+using Cyrivan.ItemModelPreviews;
 
 namespace Cyrivan.ItemNs
 {
@@ -17,6 +19,14 @@ namespace Cyrivan.ItemNs
 			{
 				prototypes[rows[i].id] = rows[i];
 			}
+		}
+
+		/// <summary>
+		/// The preview poses of the items' models load with the items.
+		/// </summary>
+		protected override IEnumerator GetLoadCoroutine()
+		{
+			yield return ItemModelPreviewScale.LoadAsync();
 		}
 
 		public ItemPrototype Get(int id)

@@ -102,13 +102,14 @@ namespace Cyrivan.UISystemV2.UI
 			homeItemCustomColorUI.OnChangeSelect += FocusToPreColorElement;
             nextPage.onClick.AddListener(TurnToNextPage);
             prePage.onClick.AddListener(TurnToPrePage);
+			materialDynamic.CollectItem += MaterialDynamic_CollectItem;
 		}
 		
 		void MaterialDynamic_CollectItem(GameObject go, int index)
 		{
 			HomeItemCustomMaterialElement element = go.GetComponent<HomeItemCustomMaterialElement>();
 			element.selectableBg.onSelect -= SelectableBg_onSelect;
-			element.UnregistGroup(partGroupDynamic);
+			element.UnregistGroup(materialGroup);
 		}
 		
 		/// <summary>
@@ -535,16 +536,9 @@ namespace Cyrivan.UISystemV2.UI
 			}
 			curPage = page;
 			pageCurText.text = (curPage + 1).ToString();
-			// The arrows are only hidden here. TurnToPrePage and TurnToNextPage re-show the
-			// opposite arrow before moving.
-			if (curPage == 0)
-			{
-				prePage.gameObject.SetActive(false);
-			}
-			if (curPage == maxPage)
-			{
-				nextPage.gameObject.SetActive(false);
-			}
+			// Each arrow shows only when there is a page on its side.
+			prePage.gameObject.SetActive(curPage > 0);
+			nextPage.gameObject.SetActive(curPage < maxPage);
 			for (int i = curPage * 15; i < curPage * 15 + 15 && i < homeItemCustomMaterialIconElements.Count; i++)
 			{
 				homeItemCustomMaterialIconElements[i].gameObject.SetActive(true);

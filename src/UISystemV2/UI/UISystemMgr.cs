@@ -58,6 +58,8 @@ namespace Cyrivan.UISystemV2.UI
 			{
 				case StateType.HomeNameEdit:
 					return new HomeNameEditControl(this);
+				case StateType.HomeItemCustom:
+					return new HomeItemCustomControl(this);
 			}
 			return null;
 		}
