@@ -199,8 +199,10 @@ namespace Game.Tests
 			var data = new HomeItemCustomData();
 			data.materials.AddRange(new[] { 2, 3 });
 			data.colors.AddRange(new[] { Red, Red });
-			preview.SetModel(Chair, image);
+			// Custom data given while the old model is going waits for the next one.
+			preview.DestroyModel();
 			preview.SetCustomData(data);
+			preview.SetModel(Chair, image);
 			Startup.Tick(2);
 			Assert.False(first);
 			GameObject model = preview.curDisplay;
