@@ -60,6 +60,8 @@ namespace Cyrivan.UISystemV2.UI
 					return new HomeNameEditControl(this);
 				case StateType.BuildingEditor:
 					return new BuildingEditorControl();
+				case StateType.HomeItemCustom:
+					return new HomeItemCustomControl(this);
 			}
 			return null;
 		}
