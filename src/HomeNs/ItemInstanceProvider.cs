@@ -116,7 +116,6 @@ namespace Cyrivan.HomeNs
 
 		public bool CanCustom() { throw new NotImplementedException(); }
 
-
 		public UnitType GetUnitType() { throw new NotImplementedException(); }
 
 		public string GetModelPath() { throw new NotImplementedException(); }
