@@ -39,12 +39,12 @@ namespace Cyrivan.KongMingLaternNs
                 var go = Instantiate(prefab, transform);
                 go.SetActive(true);
 
-                go.transform.localPosition = area.center + new Vector3
+                go.transform.position = transform.TransformPoint(area.center + new Vector3
                     (
                         Random.Range(-area.extents.x, area.extents.x),
                         Random.Range(-area.extents.y, area.extents.y),
                         Random.Range(-area.extents.z, area.extents.z)
-                     );
+                     ));
 
                 // Adding to the timer keeps the overshoot, so the intervals stay at 0.02 to 0.35
                 // seconds even at low frame rates.

@@ -33,11 +33,13 @@ namespace Game.Tests
 			return prefab;
 		}
 
-		// A spawner at the origin whose area lies above the ground.
+		// A spawner away from the origin, turned, whose area lies above it.
 		private static GameObject Spawner(GameObject prefab)
 		{
 			var go = new GameObject("Spawner");
 			go.SetActive(false);
+			go.transform.position = new Vector3(40, 2, -25);
+			go.transform.rotation = Quaternion.Euler(0, 30, 0);
 			var spawner = go.AddComponent<KongMingLaternTest>();
 			JsonUtility.FromJsonOverwrite("{\"area\":{\"m_Center\":{\"x\":0,\"y\":10,\"z\":0},\"m_Extents\":{\"x\":5,\"y\":1,\"z\":5}},\"prefab\":" + Scene.Ref(prefab) + "}", spawner);
 			go.SetActive(true);
@@ -50,10 +52,11 @@ namespace Game.Tests
 		}
 
 		// Runs frames, the spawner going in the last, and returns the lanterns that appeared, each
-		// checked where it appeared.
+		// checked where it appeared, in the spawner's own space.
 		private static List<KongMingLatern> Spawn(GameObject spawner, int frames)
 		{
 			var laterns = new List<KongMingLatern>();
+			Matrix4x4 toSpawner = spawner.transform.worldToLocalMatrix;
 			for (int i = 0; i < frames; i++)
 			{
 				if (i == frames - 1)
@@ -63,7 +66,7 @@ namespace Game.Tests
 				Startup.Tick(1);
 				foreach (var latern in LiveMgr().GetComponentsInChildren<KongMingLatern>().Except(laterns))
 				{
-					Vector3 p = latern.transform.position;
+					Vector3 p = toSpawner.MultiplyPoint3x4(latern.transform.position);
 					Assert.InRange(p.x, -5f, 5f);
 					Assert.InRange(p.y, 9f, 11f);
 					Assert.InRange(p.z, -5f, 5f);
