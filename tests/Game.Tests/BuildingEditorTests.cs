@@ -77,8 +77,17 @@ namespace Game.Tests
 			Assert.NotNull(built);
 			Assert.Equal((900, 8), (bag.Gold, bag.GetItemCount(Wood)));
 			Assert.Contains("Play_hardcover_putdown", AkSoundEngine.Emitter(sub.gameObject).postedEvents);
+			// A second E builds nothing more; after undo, Upgrade of the unbuilt slot is refused and
+			// Back pays back nothing more.
+			AimAt(camera, 5, 5);
+			Interact();
+			Assert.Null(region.GetUnitByCell(new CellIndex(5, 5)));
+			Assert.Equal((900, 8), (bag.Gold, bag.GetItemCount(Wood)));
 			ui.Undo();
 			Assert.Null(region.GetUnitByCell(new CellIndex(2, 3)));
+			sub.ClickMenu(UpgradeEditorOperation.Upgrade);
+			Assert.Equal(UpgradeEditorMenu.Basic, sub.CurMenu);
+			sub.ClickMenu(UpgradeEditorOperation.Back);
 			Assert.Equal((1000, 10), (bag.Gold, bag.GetItemCount(Wood)));
 			ui.Redo();
 			Assert.Same(built, region.GetUnitByCell(new CellIndex(2, 3)));
@@ -105,6 +114,9 @@ namespace Game.Tests
 			Interact();
 			Assert.Same(built, region.GetUnitByCell(new CellIndex(4, 4)));
 			Assert.Null(region.GetUnitByCell(new CellIndex(2, 3)));
+			AimAt(camera, 5, 0);
+			Interact();
+			Assert.Null(region.GetUnitByCell(new CellIndex(5, 0)));
 			ui.Undo();
 			Assert.Same(built, region.GetUnitByCell(new CellIndex(2, 3)));
 			Assert.Null(region.GetUnitByCell(new CellIndex(4, 4)));

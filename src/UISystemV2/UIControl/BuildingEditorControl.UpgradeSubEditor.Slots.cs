@@ -132,7 +132,7 @@ namespace Cyrivan.UISystemV2.UIControl
             /// Leaves SelectCreate or Moving: the payment goes back while the slot is unchanged,
             /// and a lifted unit goes back to where it stood.
             /// </summary>
-            private void Back()
+            internal void Back()
             {
                 if (UIRef.CurMenu == UpgradeEditorMenu.SelectCreate && (isUpgrade || upgradableUnits[archiveItemCurIndex] is HomeEditDummyUnitContainer))
                 {
@@ -153,7 +153,7 @@ namespace Cyrivan.UISystemV2.UIControl
             /// Reads the current slot again: its unit, the provider of its next level and that
             /// level's cost, and returns to the Basic menu.
             /// </summary>
-            private void FreshMenu()
+            internal void FreshMenu()
             {
                 UnitGroup group;
                 int level;

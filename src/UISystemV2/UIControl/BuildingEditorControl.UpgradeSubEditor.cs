@@ -32,6 +32,7 @@ namespace Cyrivan.UISystemV2.UIControl
                             UpgradeAddRecord record = new UpgradeAddRecord(unitByCell, region, info, upgradableUnits, archiveItemCurIndex, upgradeTmpGold, upgradeTmpItems);
                             CommonControl.recorder.Push(record);
                             AudioBuildingPutDown(ConvertSize(unitByCell.item.GetUnitSize()));
+                            FreshMenu();
                             return true;
                         }
 
@@ -78,6 +79,7 @@ namespace Cyrivan.UISystemV2.UIControl
                     {
                         CommonControl.recorder.Push(record);
                         AudioBuildingPutDown(ConvertSize(curMoveNormal.item.GetUnitSize()));
+                        FreshMenu();
                         return true;
                     }
                 }

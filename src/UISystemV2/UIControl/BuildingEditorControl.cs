@@ -5,90 +5,105 @@ using UnityEngine;
 
 namespace Cyrivan.UISystemV2.UIControl
 {
-	/// <summary>
-	/// The building editor: the common part (undo, redo, aim) and the sub-editor of the current
-	/// mode. Closing the editor ends its edits.
-	/// </summary>
-	public partial class BuildingEditorControl : IUIControl
-	{
-		public IHomeEditInfo homeEdit;
+    /// <summary>
+    /// The building editor: the common part (undo, redo, aim) and the sub-editor of the current
+    /// mode. Closing the editor ends its edits.
+    /// </summary>
+    public partial class BuildingEditorControl : IUIControl
+    {
+        public IHomeEditInfo homeEdit;
 
-		public RegionContainer container;
+        public RegionContainer container;
 
-		private UpgradeSubEditor upgradeSubEditor;
+        private UpgradeSubEditor upgradeSubEditor;
 
-		public BuildingEditorControl()
-		{
-			CommonControl = new CommonPartControl();
-		}
+        public BuildingEditorControl()
+        {
+            CommonControl = new CommonPartControl(this);
+        }
 
-		public CommonPartControl CommonControl { get; }
+        public CommonPartControl CommonControl { get; }
 
-		public bool RequireMouse { get; set; } = true;
+        public bool RequireMouse { get; set; } = true;
 
-		public void SetUIContext(UIBase ui, UIContext context)
-		{
-			var editorContext = (BuildingEditorUIContext)context;
-			homeEdit = editorContext.homeEdit;
-			container = editorContext.curContainer;
-			upgradeSubEditor = new UpgradeSubEditor(this, ((BuildingEditorUI)ui).upgradeEditorSubUI);
-		}
+        public void SetUIContext(UIBase ui, UIContext context)
+        {
+            var editorContext = (BuildingEditorUIContext)context;
+            homeEdit = editorContext.homeEdit;
+            container = editorContext.curContainer;
+            upgradeSubEditor = new UpgradeSubEditor(this, ((BuildingEditorUI)ui).upgradeEditorSubUI);
+        }
 
-		public void AfterUIEnabled()
-		{
-			upgradeSubEditor.Enable();
-		}
+        public void AfterUIEnabled()
+        {
+            upgradeSubEditor.Enable();
+        }
 
-		public void EnableInput()
-		{
-		}
+        public void EnableInput()
+        {
+        }
 
-		public void DisableInput()
-		{
-		}
+        public void DisableInput()
+        {
+        }
 
-		public void ReleaseUI()
-		{
-			upgradeSubEditor.Disable();
-			CommonControl.recorder.Finish();
-			upgradeSubEditor = null;
-		}
+        public void ReleaseUI()
+        {
+            upgradeSubEditor.Disable();
+            CommonControl.recorder.Finish();
+            upgradeSubEditor = null;
+        }
 
-		/// <summary>
-		/// The part every sub-editor shares: the record of edits and the aim.
-		/// </summary>
-		public class CommonPartControl
-		{
-			public readonly EditRecorder recorder = new EditRecorder();
+        /// <summary>
+        /// The part every sub-editor shares: the record of edits and the aim.
+        /// </summary>
+        public class CommonPartControl
+        {
+            public readonly EditRecorder recorder = new EditRecorder();
 
-			/// <summary>
-			/// The editor aims through the centre of the view, so there is no screen point.
-			/// </summary>
-			public HomeAimMode GetAimScreen(out Vector2 mosPos)
-			{
-				mosPos = Vector2.zero;
-				return HomeAimMode.Normal;
-			}
+            private readonly BuildingEditorControl control;
 
-			public bool CanUndo()
-			{
-				return recorder.CanUndo;
-			}
+            public CommonPartControl(BuildingEditorControl control)
+            {
+                this.control = control;
+            }
 
-			public bool CanRedo()
-			{
-				return recorder.CanRedo;
-			}
+            /// <summary>
+            /// The editor aims through the centre of the view, so there is no screen point.
+            /// </summary>
+            public HomeAimMode GetAimScreen(out Vector2 mosPos)
+            {
+                mosPos = Vector2.zero;
+                return HomeAimMode.Normal;
+            }
 
-			public void Undo()
-			{
-				recorder.Undo();
-			}
+            public bool CanUndo()
+            {
+                return recorder.CanUndo;
+            }
 
-			public void Redo()
-			{
-				recorder.Redo();
-			}
-		}
-	}
+            public bool CanRedo()
+            {
+                return recorder.CanRedo;
+            }
+
+            /// <summary>
+            /// The sub-editor leaves its operation first and reads its slot again after, since the
+            /// record changes the slot under it.
+            /// </summary>
+            public void Undo()
+            {
+                control.upgradeSubEditor.Back();
+                recorder.Undo();
+                control.upgradeSubEditor.FreshMenu();
+            }
+
+            public void Redo()
+            {
+                control.upgradeSubEditor.Back();
+                recorder.Redo();
+                control.upgradeSubEditor.FreshMenu();
+            }
+        }
+    }
 }
