@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Cyrivan.ActorNs;
 using Cyrivan.FrameworkNs;
 using Cyrivan.HomeNs;
@@ -145,7 +146,7 @@ namespace Game.Tests
 			Unit chair = PlaceChair();
 			var bag = Module<Player>.Self.bag;
 			bag.AddItem(1111, 5);
-			bag.AddItem(1113, 2);
+			bag.AddItem(1113, 1);
 			var mgr = UIRoot(out var ui);
 			mgr.OpenUI(StateType.HomeItemCustom, new HomeItemCustomUIContext { unit = chair });
 			Startup.Tick(10);
@@ -160,10 +161,14 @@ namespace Game.Tests
 			Assert.Equal(Red, preview.curDisplay.GetComponent<UnitViewer>().Custom.Data.colors[1]);
 			var cost = Scene.Field<Transform>(Scene.Field<UIDynamic>(ui, "materialDynamic"), "content").GetChild(0);
 			Assert.Equal("1", Scene.Field<TextMeshProUGUI>(cost.GetComponent<HomeItemCustomMaterialElement>(), "countText").text);
-			Assert.Equal("2", Scene.Field<TextMeshProUGUI>(cost.GetComponent<HomeItemCustomMaterialElement>(), "hasCountText").text);
+			Assert.Equal("1", Scene.Field<TextMeshProUGUI>(cost.GetComponent<HomeItemCustomMaterialElement>(), "hasCountText").text);
+			// The back's linen takes the only roll, so the seat's linen is locked.
+			Click(Cell<HomeItemCustomOptionElement>(ui, "materialPartParent", 0));
+			Assert.True(Cell<HomeItemCustomMaterialIconElement>(ui, "materialParent", 2).IsIconLocked());
+			Click(Cell<HomeItemCustomMaterialIconElement>(ui, "materialParent", 2));
 			Scene.Field<Button>(ui, "confirmButton").onClick.Invoke();
 			Assert.False(ui.gameObject.activeSelf);
-			Assert.Equal(1, bag.GetItemCount(1113));
+			Assert.Equal(0, bag.GetItemCount(1113));
 			Assert.Equal(5, bag.GetItemCount(1111));
 			byte[] save = Startup.Save();
 			Startup.Terminate();
@@ -181,7 +186,7 @@ namespace Game.Tests
 			Click(Cell<HomeItemCustomMaterialIconElement>(ui, "materialParent", 0));
 			Scene.Field<Button>(ui, "cancelButton").onClick.Invoke();
 			Assert.Equal(new[] { 1, 3 }, chair.customData.materials);
-			Assert.Equal(1, Module<Player>.Self.bag.GetItemCount(1113));
+			Assert.Equal(0, Module<Player>.Self.bag.GetItemCount(1113));
 			Startup.Terminate();
 		}
 
@@ -216,54 +221,26 @@ namespace Game.Tests
 			Startup.Terminate();
 		}
 
-		// Answers the screen's calls without a furniture unit behind them.
-		private class PagingControl : IHomeItemCustomControl
-		{
-			public bool RequireMouse { get; set; }
-			public void SetUIContext(UIBase ui, UIContext context) { }
-			public void AfterUIEnabled() { }
-			public void EnableInput() { }
-			public void DisableInput() { }
-			public void ReleaseUI() { }
-			public HomeItemCustomMaterialInfo GetHomeItemCustomMaterialInfo(int index) { return null; }
-			public void ClickColor(int index) { }
-			public void ClickMaterial(int index) { }
-			public void ClickPartPartColor(int index) { }
-			public void ClickPartColor(int index) { }
-			public void ClickPartMaterial(int index) { }
-			public void ConfirmPartColor() { }
-			public void CancelPartColor() { }
-			public void ConfirmPartMaterial() { }
-			public void CancelPartMaterial() { }
-			public void ChangeColor(Color color) { }
-			public void ClickConfirm() { }
-			public void ClickCancel() { }
-			public void ClickResetRotate() { }
-			public int GetPartSelect() { return 0; }
-			public void SetNotNew(int index) { }
-		}
-
 		[Fact]
 		public void MaterialPagesOfFifteenShowTheArrowsOnBothEnds()
 		{
 			Scene.StartGame();
-			UIRoot(out var ui);
-			ui.gameObject.SetActive(true);
-			ui.SetControl(new PagingControl(), null);
+			ChairPrefabHasViewer();
+			// The back may take 20 materials.
+			ConfigStore.CreateReader<HomeItemCustomConfig>("HomeItemCustomConfig")[1].materials = Enumerable.Range(0, 20).Select(i => 1 + i % 3).ToArray();
+			var mgr = UIRoot(out var ui);
+			mgr.OpenUI(StateType.HomeItemCustom, new HomeItemCustomUIContext { unit = PlaceChair() });
+			Startup.Tick(10);
 			var next = Scene.Field<Button>(ui, "nextPage").gameObject;
 			var pre = Scene.Field<Button>(ui, "prePage").gameObject;
 			var cells = Scene.Field<Transform>(ui, "materialParent");
 
-			// A one-page part first hides both arrows.
-			for (int i = 0; i < 3; i++) ui.AddMaterial(i, null, false);
-			ui.SetCurPage(0, true);
+			// The seat's one page shows no arrows.
 			Assert.False(next.activeSelf);
 			Assert.False(pre.activeSelf);
 
-			ui.ClearMaterialParent();
-			Startup.Tick(1);
-			for (int i = 0; i < 20; i++) ui.AddMaterial(i, null, false);
-			ui.SetCurPage(0, true);
+			Click(Cell<HomeItemCustomOptionElement>(ui, "materialPartParent", 1));
+			Assert.Equal(20, cells.childCount);
 			Assert.True(next.activeSelf);
 			Assert.False(pre.activeSelf);
 			Assert.True(cells.GetChild(14).gameObject.activeSelf);

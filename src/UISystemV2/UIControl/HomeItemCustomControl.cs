@@ -141,7 +141,8 @@ namespace Cyrivan.UISystemV2.UIControl
 
 		/// <summary>
 		/// Shows the materials the part may take. A material other than the part's own is locked
-		/// while the bag holds too few of its material item.
+		/// while the bag holds too few of its material item on top of what the other parts' changes
+		/// take of it.
 		/// </summary>
 		public void ClickMaterial(int index)
 		{
@@ -151,11 +152,25 @@ namespace Cyrivan.UISystemV2.UIControl
 			for (int i = 0; i < part.materials.Length; i++)
 			{
 				HomeItemCustomMatCostConfig cost = GetMatCost(part.materials[i]);
-				bool locked = part.materials[i] != original.materials[index] && Module<Player>.Self.bag.GetItemCount(cost.itemId) < cost.count;
+				bool locked = part.materials[i] != original.materials[index] && Module<Player>.Self.bag.GetItemCount(cost.itemId) < cost.count + OthersTake(index, cost.itemId);
 				ui.AddMaterial(i, GetSprite(part.materials[i]), locked, Module<HomeModule>.Self.IsCustomMaterialNew(part.materials[i]));
 				ui.SetMaterialCurrentIcon(i, part.materials[i] == data.materials[index]);
 			}
 			ui.SetCurPage(0, true);
+		}
+
+		private int OthersTake(int index, int itemId)
+		{
+			int count = 0;
+			for (int i = 0; i < parts.Count; i++)
+			{
+				HomeItemCustomMatCostConfig cost = GetMatCost(data.materials[i]);
+				if (i != index && data.materials[i] != original.materials[i] && cost.itemId == itemId)
+				{
+					count += cost.count;
+				}
+			}
+			return count;
 		}
 
 		/// <summary>
