@@ -159,15 +159,21 @@ namespace Cyrivan.UISystemV2.UIControl
 			ui.SetCurPage(0, true);
 		}
 
+		/// <summary>
+		/// What the changed parts other than the given one take of the item.
+		/// </summary>
 		private int OthersTake(int index, int itemId)
 		{
 			int count = 0;
 			for (int i = 0; i < parts.Count; i++)
 			{
-				HomeItemCustomMatCostConfig cost = GetMatCost(data.materials[i]);
-				if (i != index && data.materials[i] != original.materials[i] && cost.itemId == itemId)
+				if (i != index && data.materials[i] != original.materials[i])
 				{
-					count += cost.count;
+					HomeItemCustomMatCostConfig cost = GetMatCost(data.materials[i]);
+					if (cost.itemId == itemId)
+					{
+						count += cost.count;
+					}
 				}
 			}
 			return count;
