@@ -225,7 +225,6 @@ namespace Game.Tests
 		public void MaterialPagesOfFifteenShowTheArrowsOnBothEnds()
 		{
 			Scene.StartGame();
-			Singleton<OptionMgr>.Instance.SetLanguageGame(Language.English);
 			ChairPrefabHasViewer();
 			// The back may take 20 materials.
 			ConfigStore.CreateReader<HomeItemCustomConfig>("HomeItemCustomConfig")[1].materials = Enumerable.Range(0, 20).Select(i => 1 + i % 3).ToArray();

@@ -1,5 +1,6 @@
 using System.Reflection;
 using Cyrivan.FrameworkNs;
+using Cyrivan.OptionNs;
 using UnityEngine;
 using Xunit;
 
@@ -16,6 +17,8 @@ namespace Game.Tests
 		public static void StartGame(byte[] save = null)
 		{
 			EngineLoop.Reset();
+			// The options outlive a game, so each test starts from a new player's language.
+			Singleton<OptionMgr>.Instance.SetLanguageGame(Language.SimplifiedChinese);
 			Startup.Start(save);
 		}
 
