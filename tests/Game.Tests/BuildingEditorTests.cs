@@ -68,7 +68,10 @@ namespace Game.Tests
 			var mgr = UIRoot(out var ui, out var sub);
 			mgr.OpenUI(StateType.BuildingEditor, new BuildingEditorUIContext { curContainer = Module<HomeModule>.Self.GetRoom(1), homeEdit = camera });
 
-			// Build the empty slot at (2,3).
+			// Undo and Redo with nothing to undo or redo change nothing; then build the empty slot at (2,3).
+			ui.Undo();
+			ui.Redo();
+			Assert.Equal((1000, 10), (bag.Gold, bag.GetItemCount(Wood)));
 			sub.ClickItem(0);
 			sub.ClickMenu(UpgradeEditorOperation.Create);
 			AimAt(camera, 2, 3);
@@ -89,6 +92,7 @@ namespace Game.Tests
 			Assert.Equal(UpgradeEditorMenu.Basic, sub.CurMenu);
 			sub.ClickMenu(UpgradeEditorOperation.Back);
 			Assert.Equal((1000, 10), (bag.Gold, bag.GetItemCount(Wood)));
+			ui.Redo();
 			ui.Redo();
 			Assert.Same(built, region.GetUnitByCell(new CellIndex(2, 3)));
 			Assert.Equal((900, 8), (bag.Gold, bag.GetItemCount(Wood)));

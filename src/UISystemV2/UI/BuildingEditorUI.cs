@@ -11,12 +11,14 @@ namespace Cyrivan.UISystemV2.UI
 
 		public void Undo()
 		{
-			Control.CommonControl.Undo();
+			if (Control.CommonControl.CanUndo())
+				Control.CommonControl.Undo();
 		}
 
 		public void Redo()
 		{
-			Control.CommonControl.Redo();
+			if (Control.CommonControl.CanRedo())
+				Control.CommonControl.Redo();
 		}
 	}
 }
