@@ -13,28 +13,10 @@ namespace Game.Tests
 	{
 		private const int Wood = 1002; // the items both levels of the UnitGroup slot cost
 
-		private static RoomRegionContainerViewer Room()
-		{
-			var go = new GameObject("Room");
-			go.SetActive(false);
-			var viewer = go.AddComponent<RoomRegionContainerViewer>();
-			JsonUtility.FromJsonOverwrite("{\"roomId\":1,\"viewerParent\":" + Scene.Ref(go.transform) + "}", viewer);
-			go.SetActive(true);
-			return viewer;
-		}
-
 		// The edit camera looks straight down on the centre of the cell.
 		private static void AimAt(HomeEditViewer camera, int row, int column)
 		{
 			camera.transform.position = new Vector3(column + 0.5f, 10f, row + 0.5f);
-			Startup.Tick(1);
-		}
-
-		private static void Interact()
-		{
-			Input.SetKey(KeyCode.E, true);
-			Startup.Tick(1);
-			Input.SetKey(KeyCode.E, false);
 			Startup.Tick(1);
 		}
 
@@ -58,7 +40,7 @@ namespace Game.Tests
 		public void UpgradeEditorBuildsUpgradesAndMovesASlotWithUndoAndRedo()
 		{
 			Scene.StartGame();
-			Room();
+			Scene.Room();
 			Region region = Module<HomeModule>.Self.GetRoom(1).regions[0];
 			var camera = new GameObject("EditCamera").AddComponent<HomeEditViewer>();
 			camera.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
@@ -75,7 +57,7 @@ namespace Game.Tests
 			sub.ClickItem(0);
 			sub.ClickMenu(UpgradeEditorOperation.Create);
 			AimAt(camera, 2, 3);
-			Interact();
+			Scene.Interact();
 			Unit built = region.GetUnitByCell(new CellIndex(2, 3));
 			Assert.NotNull(built);
 			Assert.Equal((900, 8), (bag.Gold, bag.GetItemCount(Wood)));
@@ -83,7 +65,7 @@ namespace Game.Tests
 			// A second E builds nothing more; after undo, Upgrade of the unbuilt slot is refused and
 			// Back pays back nothing more.
 			AimAt(camera, 5, 5);
-			Interact();
+			Scene.Interact();
 			Assert.Null(region.GetUnitByCell(new CellIndex(5, 5)));
 			Assert.Equal((900, 8), (bag.Gold, bag.GetItemCount(Wood)));
 			ui.Undo();
@@ -101,7 +83,7 @@ namespace Game.Tests
 			sub.ClickItem(0);
 			sub.ClickMenu(UpgradeEditorOperation.Upgrade);
 			AimAt(camera, 0, 0);
-			Interact();
+			Scene.Interact();
 			Assert.Null(region.GetUnitByCell(new CellIndex(2, 3)));
 			Assert.NotNull(region.GetUnitByCell(new CellIndex(1, 1)));
 			Assert.Equal((600, 5), (bag.Gold, bag.GetItemCount(Wood)));
@@ -115,11 +97,11 @@ namespace Game.Tests
 			sub.ClickItem(0);
 			sub.ClickMenu(UpgradeEditorOperation.Move);
 			AimAt(camera, 4, 4);
-			Interact();
+			Scene.Interact();
 			Assert.Same(built, region.GetUnitByCell(new CellIndex(4, 4)));
 			Assert.Null(region.GetUnitByCell(new CellIndex(2, 3)));
 			AimAt(camera, 5, 0);
-			Interact();
+			Scene.Interact();
 			Assert.Null(region.GetUnitByCell(new CellIndex(5, 0)));
 			ui.Undo();
 			Assert.Same(built, region.GetUnitByCell(new CellIndex(2, 3)));

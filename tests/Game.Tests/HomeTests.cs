@@ -37,29 +37,11 @@ namespace Game.Tests
 			public bool DoInteract(Region region, ItemPutInfo info) { return region.PutDownUnit(info, CurUnitConfig); }
 		}
 
-		private static RoomRegionContainerViewer Room()
-		{
-			var go = new GameObject("Room");
-			go.SetActive(false);
-			var viewer = go.AddComponent<RoomRegionContainerViewer>();
-			JsonUtility.FromJsonOverwrite("{\"roomId\":1,\"viewerParent\":" + Scene.Ref(go.transform) + "}", viewer);
-			go.SetActive(true);
-			return viewer;
-		}
-
-		private static void Interact()
-		{
-			Input.SetKey(KeyCode.E, true);
-			Startup.Tick(1);
-			Input.SetKey(KeyCode.E, false);
-			Startup.Tick(1);
-		}
-
 		[Fact]
 		public void SelectorPlacesAUnitAtTheAimedCellThatStaysAfterLoad()
 		{
 			Scene.StartGame();
-			var viewer = Room();
+			var viewer = Scene.Room();
 			var placer = new Placer { point = new Vector3(3.5f, 0f, 2.5f), CurUnitConfig = new ItemInstanceProvider(Sofa) };
 			Module<HomeItemSelector>.Self.SetProvider(placer);
 			Startup.Tick(1);
@@ -68,7 +50,7 @@ namespace Game.Tests
 			Assert.Same(Module<HomeModule>.Self.GetRoom(1).regions[0], region);
 			Assert.Equal(new CellIndex(2, 3), info.cellIndex);
 
-			Interact();
+			Scene.Interact();
 			Unit unit = region.GetUnitByCell(new CellIndex(2, 4));
 			Assert.NotNull(unit);
 			Assert.Same(unit, region.GetUnitByCell(new CellIndex(2, 3)));

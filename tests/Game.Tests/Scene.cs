@@ -1,5 +1,6 @@
 using System.Reflection;
 using Cyrivan.FrameworkNs;
+using Cyrivan.HomeViewerNs;
 using Cyrivan.OptionNs;
 using UnityEngine;
 using Xunit;
@@ -30,6 +31,26 @@ namespace Game.Tests
 		public static T Field<T>(object target, string name)
 		{
 			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
+		}
+
+		// Room 1's viewer, as a home scene holds it.
+		public static RoomRegionContainerViewer Room()
+		{
+			var go = new GameObject("Room");
+			go.SetActive(false);
+			var viewer = go.AddComponent<RoomRegionContainerViewer>();
+			JsonUtility.FromJsonOverwrite("{\"roomId\":1,\"viewerParent\":" + Ref(go.transform) + "}", viewer);
+			go.SetActive(true);
+			return viewer;
+		}
+
+		// One press of E, the interact key.
+		public static void Interact()
+		{
+			Input.SetKey(KeyCode.E, true);
+			Startup.Tick(1);
+			Input.SetKey(KeyCode.E, false);
+			Startup.Tick(1);
 		}
 	}
 }
