@@ -193,16 +193,26 @@ public class MathUtils
 		Rect result = default(Rect);
 		points.Sort(delegate(Transform a, Transform b)
 		{
+			// The far row first (larger z), and in each row the right corner first (larger x),
+			// so 0 and 1 share a row and 0 and 3 lie across.
 			int num = 0;
 			if (a.position.x > b.position.x)
 			{
-				num += 10;
+				num -= 5;
 			}
-			if (a.position.z > b.position.z)
+			else if (a.position.x < b.position.x)
 			{
 				num += 5;
 			}
-			return 0;
+			if (a.position.z > b.position.z)
+			{
+				num -= 10;
+			}
+			else if (a.position.z < b.position.z)
+			{
+				num += 10;
+			}
+			return num;
 		});
 		float x = (points[0].position.x + points[1].position.x + points[2].position.x + points[3].position.x) / 4f;
 		float y = (points[0].position.z + points[1].position.z + points[2].position.z + points[3].position.z) / 4f;
@@ -647,8 +657,8 @@ public class MathUtils
 		float num = 0f;
 		foreach (float weight in weightList)
 		{
-			int num2 = (int)weight;
-			num += (float)num2;
+			float num2 = weight;
+			num += num2;
 		}
 		for (int j = 0; j < count; j++)
 		{

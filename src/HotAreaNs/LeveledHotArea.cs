@@ -155,7 +155,8 @@ namespace Cyrivan.HotAreaNs
 				#region Level Change
 				int change = 0;
 				if (levelIndex == 0) {
-					if (sqrMagnitude > levelChangeInfos [levelIndex].sqrMaxDistance) {
+					// With no change infos there is one tier and nowhere to move.
+					if (levelChangeInfos.Length > 0 && sqrMagnitude > levelChangeInfos [levelIndex].sqrMaxDistance) {
 						change = 1;
 					}
 				} else if (levelIndex == levelChangeInfos.Length) {

@@ -151,7 +151,7 @@ namespace Cyrivan.KongMingLaternNs
             }
 
             if (ySpeed < maxSpeed)
-                ySpeed += acceleration;
+                ySpeed += acceleration * deltaTime;
 
             float xSpeed = 0f;
             float zSpeed = 0f;

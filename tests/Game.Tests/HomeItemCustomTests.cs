@@ -162,6 +162,9 @@ namespace Game.Tests
 			var cost = Scene.Field<Transform>(Scene.Field<UIDynamic>(ui, "materialDynamic"), "content").GetChild(0);
 			Assert.Equal("1", Scene.Field<TextMeshProUGUI>(cost.GetComponent<HomeItemCustomMaterialElement>(), "countText").text);
 			Assert.Equal("1", Scene.Field<TextMeshProUGUI>(cost.GetComponent<HomeItemCustomMaterialElement>(), "hasCountText").text);
+			// The cost cell, filled again by a second click, listens once.
+			Click(Cell<HomeItemCustomMaterialIconElement>(ui, "materialParent", 2));
+			Assert.Single(Scene.Field<GridElement.EventBool>(cost.GetComponent<HomeItemCustomMaterialElement>().selectableBg, "onSelect").GetInvocationList());
 			// The back's linen takes the only roll, so the seat's linen is locked.
 			Click(Cell<HomeItemCustomOptionElement>(ui, "materialPartParent", 0));
 			Assert.True(Cell<HomeItemCustomMaterialIconElement>(ui, "materialParent", 2).IsIconLocked());
@@ -183,10 +186,18 @@ namespace Game.Tests
 			mgr = UIRoot(out ui);
 			mgr.OpenUI(StateType.HomeItemCustom, new HomeItemCustomUIContext { unit = chair });
 			Startup.Tick(10);
+			Click(Cell<HomeItemCustomOptionElement>(ui, "materialPartParent", 1));
 			Click(Cell<HomeItemCustomMaterialIconElement>(ui, "materialParent", 0));
 			Scene.Field<Button>(ui, "cancelButton").onClick.Invoke();
 			Assert.Equal(new[] { 1, 3 }, chair.customData.materials);
 			Assert.Equal(0, Module<Player>.Self.bag.GetItemCount(1113));
+
+			// The same screen opened again on an item of one part, the chair with only its seat.
+			ConfigStore.CreateReader<HomeItemCustomConfig>("HomeItemCustomConfig")[1].itemId = 0;
+			mgr.OpenUI(StateType.HomeItemCustom, new HomeItemCustomUIContext { unit = chair });
+			Startup.Tick(10);
+			Click(Cell<HomeItemCustomOptionElement>(ui, "materialPartParent", 0));
+			Assert.Single(Scene.Field<List<GridElement>>(Scene.Field<GridElementGroupDynamic>(ui, "partGroupDynamic"), "elements"));
 			Startup.Terminate();
 		}
 

@@ -29,7 +29,7 @@ namespace Game.Tests
 			var spawn = prefab.AddComponent<SpawnObjectOnMono>();
 			JsonUtility.FromJsonOverwrite("{\"prefab\":" + Scene.Ref(model) + "}", spawn);
 			var latern = prefab.AddComponent<KongMingLatern>();
-			JsonUtility.FromJsonOverwrite("{\"fuel\":" + Fuel + ",\"acceleration\":0.1,\"maxSpeed\":4,\"startSpeed\":1}", latern);
+			JsonUtility.FromJsonOverwrite("{\"fuel\":" + Fuel + ",\"acceleration\":3,\"maxSpeed\":4,\"startSpeed\":1}", latern);
 			return prefab;
 		}
 

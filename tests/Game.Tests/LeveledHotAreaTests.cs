@@ -55,6 +55,12 @@ namespace Game.Tests
 			Assert.False(near.InArea);
 			Assert.Equal(new[] { 0, 2, 1 }, Tiers(area));
 
+			// With no boundaries every agent sits in the one tier.
+			var single = new LeveledHotArea(new[] { 1f }, new LevelChangeInfo[0]);
+			single.Add(middle, 40);
+			single.Tick(0.1f);
+			Assert.Equal(1, single.GetCount(0));
+			Assert.True(middle.InArea);
 			Startup.Terminate();
 		}
 

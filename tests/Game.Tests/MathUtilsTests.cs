@@ -31,6 +31,23 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void RectFromFourCornersInAnyOrderHasItsCentreAndPositiveSize()
+		{
+			EngineLoop.Reset();
+			var corners = new[] { new Vector3(1, 0, 5), new Vector3(7, 0, 1), new Vector3(7, 0, 5), new Vector3(1, 0, 1) }.Select(p =>
+			{
+				var corner = new GameObject("Corner").transform;
+				corner.position = p;
+				return corner;
+			}).ToList();
+			Rect rect = MathUtils.GetRect(corners);
+			Assert.Equal(new Vector2(4, 3), rect.position);
+			Assert.Equal(6f, rect.width);
+			Assert.Equal(4f, rect.height);
+			Assert.Equal(new Vector2(7, 1), MathUtils.GetNearRect(rect, new Vector3(9, 0, -2)));
+		}
+
+		[Fact]
 		public void SpringStepAcceleratesTowardTheTargetAndKeepsSpeedOnAZeroStep()
 		{
 			float speed = 0f;
@@ -77,6 +94,9 @@ namespace Game.Tests
 			Assert.Equal(30, capped.Count);
 			Assert.Equal(2, capped.Count(p => p == "a"));
 			Assert.DoesNotContain("c", capped);
+			// Weights below one still share the rolls in proportion.
+			var fractional = MathUtils.RandomWeightPick(new[] { "a", "b" }, new List<float> { 0.25f, 0.75f }, new List<int> { 4000, 4000 }, 4000, new System.Random(3)).ToList();
+			Assert.InRange(fractional.Count(p => p == "b"), 2850, 3150);
 		}
 	}
 }

@@ -195,14 +195,16 @@ namespace Cyrivan.UISystemV2.UI
 		}
 		
 		/// <summary>
-		/// Empties both element lists, so part and colour cells must be re-added before anything
-		/// indexes them.
+		/// Empties both element lists and the part group, and forgets the clicked part, so part and
+		/// colour cells must be re-added before anything indexes them.
 		/// </summary>
 		public void ClearPartParent()
 		{
 			GameUtils.ClearChildren(materialPartParent, false);
 			homeItemCustomMaterialElements.Clear();
 			homeItemCustomColorElements.Clear();
+			partGroupDynamic.RemoveAll();
+			curPart = -1;
 		}
 		
 		/// <summary>
@@ -250,7 +252,8 @@ namespace Cyrivan.UISystemV2.UI
 		}
 
 		/// <summary>
-		/// -1 means no part has been clicked yet, so there is no old border to clear.
+		/// -1 means no part has been clicked since the parts were added, so there is no old border
+		/// to clear.
 		/// </summary>
 		int curPart = -1;
 
