@@ -48,8 +48,7 @@ namespace Cyrivan.UISystemV2.UI
 
 		public void AddColor(int index, Color color)
 		{
-			GameObject obj = GameUtils.AddChildToTransform(colorParent, colorElementPrefab, false, true);
-			HomeItemCustomColorElement element = obj.GetComponent<HomeItemCustomColorElement>();
+			HomeItemCustomColorElement element = GameUtils.AddChildToTransform(colorParent, colorElementPrefab, false, true).GetComponent<HomeItemCustomColorElement>();
 			element.index = index;
 			element.SetColorIcon(color);
 			element.onClick += OnClickElement;

@@ -14,7 +14,7 @@ namespace Cyrivan.UISystemV2.UI
 	/// </summary>
 	public class HomeItemCustomUI : UIBase<IHomeItemCustomControl>
 	{	
-		List<HomeItemCustomOptionElement> homeItemCustomMaterialElements = new List<HomeItemCustomOptionElement>();
+		List<HomeItemCustomOptionElement> homeItemCustomOptionElements = new List<HomeItemCustomOptionElement>();
 
 		List<HomeItemCustomColorElement> homeItemCustomColorElements = new List<HomeItemCustomColorElement>();
 
@@ -127,11 +127,11 @@ namespace Cyrivan.UISystemV2.UI
 			element.RegistGroup(materialGroup);
 		}
 		
-		void SelectableBg_onSelect(GridElement element, bool boolean)
+		void SelectableBg_onSelect(GridElement element, bool select)
 		{
 			// The highlight is optional in the prefab, so a missing one is skipped.
 			if (materialNavigatedBg != null)
-				materialNavigatedBg.enabled = boolean;
+				materialNavigatedBg.enabled = select;
 		}
 		
 		void HomeItemCustomColorUI_OnClickPartPartColor(GridElement element)
@@ -201,7 +201,7 @@ namespace Cyrivan.UISystemV2.UI
 		public void ClearPartParent()
 		{
 			GameUtils.ClearChildren(materialPartParent, false);
-			homeItemCustomMaterialElements.Clear();
+			homeItemCustomOptionElements.Clear();
 			homeItemCustomColorElements.Clear();
 			partGroupDynamic.RemoveAll();
 			curPart = -1;
@@ -213,13 +213,12 @@ namespace Cyrivan.UISystemV2.UI
 		/// </summary>
 		public void AddPart(int index, string partName)
 		{
-			GameObject obj = GameUtils.AddChildToTransform(materialPartParent, homeItemCustomOptionElementPrefab, false, true);
-			HomeItemCustomOptionElement homeItemCustomOptionElement = obj.GetComponent<HomeItemCustomOptionElement>();
+			HomeItemCustomOptionElement homeItemCustomOptionElement = GameUtils.AddChildToTransform(materialPartParent, homeItemCustomOptionElementPrefab, false, true).GetComponent<HomeItemCustomOptionElement>();
 			homeItemCustomOptionElement.index = index;
 			homeItemCustomOptionElement.OnClick += HomeItemCustomPartElement_OnClickMaterial;
 			homeItemCustomOptionElement.RegistGroup(partGroupDynamic);
 			homeItemCustomOptionElement.Init();
-			homeItemCustomMaterialElements.Add(homeItemCustomOptionElement);
+			homeItemCustomOptionElements.Add(homeItemCustomOptionElement);
 			// The first part starts selected.
 			if (index == 0)
 			{
@@ -248,7 +247,7 @@ namespace Cyrivan.UISystemV2.UI
 		
 		public void SetPartMaterial(int index, Sprite sprite)
 		{
-			homeItemCustomMaterialElements[index].SetMaterial(sprite);
+			homeItemCustomOptionElements[index].SetMaterial(sprite);
 		}
 
 		/// <summary>
@@ -281,7 +280,7 @@ namespace Cyrivan.UISystemV2.UI
 		
 		public void SetMaterialElementClickBorder(int index, bool active)
 		{
-			homeItemCustomMaterialElements[index].SetClickedBorder(active);
+			homeItemCustomOptionElements[index].SetClickedBorder(active);
 		}
 		
 		/// <summary>
@@ -331,8 +330,7 @@ namespace Cyrivan.UISystemV2.UI
 		/// </summary>
 		public void AddPartPartColor(int index, Color color, string number)
 		{
-			GameObject obj = GameUtils.AddChildToTransform(colorPartParent, homeItemCustomColorPartElementPrefab, false, true);
-			HomeItemCustomColorElement homeItemCustomColorElement = obj.GetComponent<HomeItemCustomColorElement>();
+			HomeItemCustomColorElement homeItemCustomColorElement = GameUtils.AddChildToTransform(colorPartParent, homeItemCustomColorPartElementPrefab, false, true).GetComponent<HomeItemCustomColorElement>();
 			homeItemCustomColorElement.index = index;
 			homeItemCustomColorElement.SetColorIcon(color);
 			homeItemCustomColorElement.SetPartPartNumber(number);
@@ -412,8 +410,7 @@ namespace Cyrivan.UISystemV2.UI
 		/// </summary>
 		public void AddMaterial(int index, Sprite sprite, bool locked, bool isNew = false)
 		{
-			GameObject obj = GameUtils.AddChildToTransform(materialParent, homeItemCustomMaterialIconElementPrefab, false, true);
-			HomeItemCustomMaterialIconElement homeItemCustomMaterialIconElement = obj.GetComponent<HomeItemCustomMaterialIconElement>();
+			HomeItemCustomMaterialIconElement homeItemCustomMaterialIconElement = GameUtils.AddChildToTransform(materialParent, homeItemCustomMaterialIconElementPrefab, false, true).GetComponent<HomeItemCustomMaterialIconElement>();
 			homeItemCustomMaterialIconElement.index = index;
 			homeItemCustomMaterialIconElement.SetMaterialIcon(sprite);
 			homeItemCustomMaterialIconElement.onClick += HomeItemCustomMaterialUI_OnClickMaterial;
@@ -472,16 +469,16 @@ namespace Cyrivan.UISystemV2.UI
 		/// </summary>
 		public void FocusToMaterialGo()
 		{
-			if(materialGo.activeSelf == true)
+			if(materialGo.activeSelf)
 			{
-				if(focusOnMaterial == false)
+				if(!focusOnMaterial)
 				{
 					materialGroup.SelectElement(0);
 					focusOnMaterial = true;
 				}
 				else
 				{
-					if(homeItemCustomParent.activeSelf == true)
+					if(homeItemCustomParent.activeSelf)
 						Focus();
 					else	
 						homeItemCustomColorUI.SetToElementGroup();
@@ -509,7 +506,7 @@ namespace Cyrivan.UISystemV2.UI
 		/// </summary>
 		public void SetCurPage(int page, bool init = false)
 		{
-			if (init == true)
+			if (init)
 			{
 				// Last page index. 15 items give 1 - 1 = 0 (one page), 16 give 1 - 0 = 1 (two
 				// pages), and 0 items give -1.
@@ -547,7 +544,7 @@ namespace Cyrivan.UISystemV2.UI
 				homeItemCustomMaterialIconElements[i].gameObject.SetActive(true);
 			}
 			// Focus goes to the first cell of the shown page.
-			materialGroupDynamic .SelectElement(0);
+			materialGroupDynamic.SelectElement(0);
 			focusOnMaterial = false;
 		}
 

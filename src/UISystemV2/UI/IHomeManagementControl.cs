@@ -22,7 +22,7 @@ namespace Cyrivan.UISystemV2.UI
         /// Comparison over two indices, in the shape of Comparison&lt;int&gt;, for ordering the
         /// list.
         /// </summary>
-        int Sort(int o1, int o2);
+        int Sort(int index1, int index2);
         void Close();
         void OnSetMenu(int index);
     }

@@ -43,16 +43,16 @@ namespace Cyrivan.UISystemV2.UI
         /// <summary>
         /// Unlike the int toggles after them, these five setters take a float.
         /// </summary>
-        void SetPixelLightCount(float index);
+        void SetPixelLightCount(float value);
         void SetTextureQuality(int index);
         void SetShadowQuality(int index);
         void SetShadowResolution(int index);
-        void SetShadowsDistance(float index);
-        void SetShadowsCascade(float index);
+        void SetShadowsDistance(float value);
+        void SetShadowsCascade(float value);
         void SetSkinWeight(int index);
         void SetVerticalSync(int index);
-        void SetLodBias(float index);
-        void SetMaximumLodLevel(float index);
+        void SetLodBias(float value);
+        void SetMaximumLodLevel(float value);
         void SetSSR(int index);
         void SetAO(int index);
         void SetBloom(int index);

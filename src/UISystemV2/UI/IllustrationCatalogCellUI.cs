@@ -26,7 +26,7 @@ public class IllustrationCatalogCellUI : GridElement
     private Tween hideAnimTween;
     #endregion
 
-    #region Protected Methods
+    #region Private Fields
 
     /// <summary>
     /// Null until the first SelectBg call, so that call always plays a tween, even with false.
