@@ -78,7 +78,7 @@ namespace Cyrivan.HomeViewerNs
             regionViewer.Offset = offset;
             regionViewers.Add(regionViewer);
             regionViewer.SetRegion(region);
-            regionViewer.gameObject.SetActive(value: true);
+            regionViewer.gameObject.SetActive(true);
             if (!string.IsNullOrEmpty(name))
             {
                 regionViewer.gameObject.name = name;

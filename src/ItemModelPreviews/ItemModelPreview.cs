@@ -128,10 +128,9 @@ namespace Cyrivan.ItemModelPreviews
             var op = ap.LoadAssetAsync<GameObject>(item.modelPath);
             yield return op;
             var prefab = op.GetAsset();
-            GameObject model;
             if (prefab != null)
             {
-                model = Instantiate(prefab);
+                var model = Instantiate(prefab);
                 // Find returns null when no config matches the id, and SetScaleConfig then keeps
                 // the model's own transform.
                 scaleConfig = GetConfigs().Find(o => o.id == id);
@@ -140,7 +139,6 @@ namespace Cyrivan.ItemModelPreviews
             }
             else
             {
-                model = null;
                 Debug.LogError(string.Format("加载预览模型失败: 道具[{0}:{1}]路径配置错误, 当前路径{2}", TextMgr.GetStr(item.nameId), item.id, item.modelPath));
             }
         }
@@ -162,8 +160,7 @@ namespace Cyrivan.ItemModelPreviews
             SetCamera();
             curDisplay = model;
             GameUtils.SetParent(root, curDisplay.transform);
-            // Layer 5 is Unity's built-in UI layer.
-            GameUtils.SetAllChildLayer(root, 5, false);
+            GameUtils.SetAllChildLayer(root, Layers.UI, false);
             foreach (var renderer in curDisplay.GetComponentsInChildren<Renderer>(true))
             {
                 // Reading renderer.materials creates per-renderer copies, which are tracked so
@@ -273,8 +270,8 @@ namespace Cyrivan.ItemModelPreviews
             // For example, 80 + 20 clamps to 90, so the pitch change is 10 instead of 20.
             var totalChangeX = totalChangeDeltaX + change.x;
             totalChangeDeltaX = Mathf.Clamp(totalChangeX, -90, 90);
-            var realChangeX = totalChangeX - totalChangeDeltaX;
-            change.x -= realChangeX;
+            var excessX = totalChangeX - totalChangeDeltaX;
+            change.x -= excessX;
             // Yaw turns around the root's own up axis and pitch around world right, both through
             // the rotate point, or through the root when there is none.
             root.transform.RotateAround(rotateCenter, root.transform.up, change.y);

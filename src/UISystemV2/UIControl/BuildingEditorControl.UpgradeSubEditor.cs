@@ -28,7 +28,7 @@ namespace Cyrivan.UISystemV2.UIControl
                         if (region.PutDownUnit(info, curProvider))
                         {
                             Unit unitByCell = region.GetUnitByCell(info.cellIndex);
-                            upgradableUnits[archiveItemCurIndex] = (HomeEditContainer)new HomeEditUnitContainer(unitByCell);
+                            upgradableUnits[archiveItemCurIndex] = new HomeEditUnitContainer(unitByCell);
                             UpgradeAddRecord record = new UpgradeAddRecord(unitByCell, region, info, upgradableUnits, archiveItemCurIndex, upgradeTmpGold, upgradeTmpItems);
                             CommonControl.recorder.Push(record);
                             AudioBuildingPutDown(ConvertSize(unitByCell.item.GetUnitSize()));
@@ -47,9 +47,9 @@ namespace Cyrivan.UISystemV2.UIControl
                             // BeforeUpgrade runs while the old unit is still placed, and its tag
                             // is passed to AfterUpgrade on the new unit. UpgradeUpgradeRecord
                             // repeats this order.
-                            if (curMoveNormal is IUpgradeProcess p)
+                            if (curMoveNormal is IUpgradeProcess oldProcess)
                             {
-                                processTag = p.BeforeUpgrade();
+                                processTag = oldProcess.BeforeUpgrade();
                             }
                             Region beforeRegion = curMoveNormal.InRegion;
                             ItemPutInfo beforeInfo = curMoveNormal.info;
@@ -57,9 +57,9 @@ namespace Cyrivan.UISystemV2.UIControl
                             region.PutDownUnit(info, curProvider, false);
                             Unit unitByCell = region.GetUnitByCell(info.cellIndex);
                             (upgradableUnits[archiveItemCurIndex] as HomeEditUnitContainer).SetNewUnitRef(unitByCell);
-                            if ((upgradableUnits[archiveItemCurIndex] as HomeEditUnitContainer).UnitRef is IUpgradeProcess p2)
+                            if ((upgradableUnits[archiveItemCurIndex] as HomeEditUnitContainer).UnitRef is IUpgradeProcess newProcess)
                             {
-                                p2.AfterUpgrade(processTag);
+                                newProcess.AfterUpgrade(processTag);
                             }
                             var record = new UpgradeUpgradeRecord(curMoveNormal, unitByCell, beforeRegion, region, beforeInfo, info, upgradableUnits, archiveItemCurIndex, upgradeTmpGold, upgradeTmpItems);
                             CommonControl.recorder.Push(record);
@@ -107,9 +107,8 @@ namespace Cyrivan.UISystemV2.UIControl
             }
             void IHomeItemSelectorProvider.Rotate()
             {
-                // Steps through the four rotations in order and wraps from the last back to Up, as
-                // (3 + 1) % 4 = 0.
-                UpdateArchiveRot((Rotation)(((int)archiveRot + 1) % 4));
+                // Steps through the four rotations in order and wraps from Left back to Up.
+                UpdateArchiveRot((Rotation)(((int)archiveRot + 1) % (int)Rotation.Max));
             }
         }
     }

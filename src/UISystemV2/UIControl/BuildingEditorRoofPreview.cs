@@ -14,7 +14,7 @@ namespace Cyrivan.UISystemV2.UIControl
             Row = sizeRow;
             Column = sizeColumn;
             Provider = new BuildingUnitProvider(sizeRow, sizeColumn, preset);
-            Unit = ((IUnitDataProvider)Provider).CreateUnit(false) as HomeBuildingUnit;
+            Unit = Provider.CreateUnit(false) as HomeBuildingUnit;
             // A default ItemPutInfo is used because no cell has been chosen for the preview.
             Unit.SetSlotInfo(default(ItemPutInfo), Provider, targetRegion);
             UpdateArchiveRot(localRot);
@@ -31,8 +31,8 @@ namespace Cyrivan.UISystemV2.UIControl
 
         public void Rotate()
         {
-            // Wraps after the fourth rotation back to the first, as (3 + 1) % 4 = 0.
-            UpdateArchiveRot((Rotation)(((int)ArchiveRot + 1) % 4));
+            // Wraps from Left back to Up.
+            UpdateArchiveRot((Rotation)(((int)ArchiveRot + 1) % (int)Rotation.Max));
         }
 
         public void UpdateArchiveRot(Rotation rot)

@@ -69,16 +69,16 @@ namespace Cyrivan.UISystemV2.UIControl
                     case Language.TraditionalChinese:
                         // Clamps the end to the list size, so the last page may be short and a
                         // start past the end gives an empty string.
-                        int j = Mathf.Min(CN_Name.Count, fromIndex + length);
-                        for (; fromIndex < j; fromIndex++)
+                        int cnEnd = Mathf.Min(CN_Name.Count, fromIndex + length);
+                        for (; fromIndex < cnEnd; fromIndex++)
                         {
                             builder.AppendLine(CN_Name[fromIndex]);
                         }
                         break;
 
                     default:
-                        int k = Mathf.Min(EN_Name.Count, fromIndex + length);
-                        for (; fromIndex < k; fromIndex++)
+                        int enEnd = Mathf.Min(EN_Name.Count, fromIndex + length);
+                        for (; fromIndex < enEnd; fromIndex++)
                         {
                             builder.AppendLine(EN_Name[fromIndex]);
                         }
@@ -99,7 +99,7 @@ namespace Cyrivan.UISystemV2.UIControl
 
         public void Load()
         {
-            reader = base.CreateConfigReader<CreditsData>("Credits");
+            reader = CreateConfigReader<CreditsData>("Credits");
 
             datas = new List<CreditData>();
             CreditData data = null;

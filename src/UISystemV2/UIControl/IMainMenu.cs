@@ -43,10 +43,7 @@ namespace Cyrivan.UISystemV2.UIControl
     /// </summary>
     public interface IMainMenuSubUIRefCheck
     {
-        /// <summary>
-        /// A public modifier on an interface member is allowed from C# 8 and changes nothing here.
-        /// </summary>
-        public bool UILoaded();
+        bool UILoaded();
     }
 
     public interface IMainMenuSubTipMoveMenu : IMainMenuSub, IMainMenuSubUIRefCheck
@@ -56,7 +53,7 @@ namespace Cyrivan.UISystemV2.UIControl
     
     public interface IMainMenuSubTipExit : IMainMenuSub, IMainMenuSubUIRefCheck
     {
-        void Exit(System.Action Pop, bool PolAll);
+        void Exit(System.Action Pop, bool PopAll);
     }
 
     public interface IMainMenuSubExit : IMainMenuSub, IMainMenuSubUIRefCheck

@@ -26,7 +26,7 @@ namespace Cyrivan.UISystemV2.UIControl
             private int goldCost;
             private List<SubmitReturnItemAndSource> items;
 
-            public UpgradeAddRecord(Unit unit, Region region, ItemPutInfo info, List<HomeEditContainer> containers, int containerIndex ,int goldCost, List<SubmitReturnItemAndSource> items)
+            public UpgradeAddRecord(Unit unit, Region region, ItemPutInfo info, List<HomeEditContainer> containers, int containerIndex, int goldCost, List<SubmitReturnItemAndSource> items)
             {
                 this.unit = unit;
                 this.region = region;
