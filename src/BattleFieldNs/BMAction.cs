@@ -10,7 +10,7 @@ namespace Cyrivan.BattleFieldNs
 		CallHelp,
 		RunAway,
 		/// <summary>
-		/// Length is 7, equal to BattleConst.LengthAction; change both together.
+		/// Length is 7, and BattleConst.LengthAction takes its value.
 		/// </summary>
 		Length
 	}

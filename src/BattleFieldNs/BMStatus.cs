@@ -12,7 +12,7 @@ namespace Cyrivan.BattleFieldNs
 		LevelDiff,
 		Number,
 		/// <summary>
-		/// Length is 7, equal to BattleConst.LengthStatus; keep the two in step.
+		/// Length is 7, and BattleConst.LengthStatus takes its value.
 		/// </summary>
 		Length
 	}

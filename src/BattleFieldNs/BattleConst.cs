@@ -7,17 +7,17 @@ namespace Cyrivan.BattleFieldNs
 		public const int MaxAttackCount = 2;
 
 		/// <summary>
-		/// As a layer mask, 3072 sets bits 10 and 11: Layers.Ground and Layers.Building.
+		/// As a layer mask: Layers.Ground and Layers.Building.
 		/// </summary>
-		public const int Layer_Obstruct = 3072;
+		public const int Layer_Obstruct = (1 << Layers.Ground) | (1 << Layers.Building);
 
 		public const float Time_Min = 1f;
 
 		public const float Time_Max = 2f;
 
-		public const int LengthAction = 7;
+		public const int LengthAction = (int)BMAction.Length;
 
-		public const int LengthStatus = 7;
+		public const int LengthStatus = (int)BMStatus.Length;
 
 		public const string TargetName = "BattleTargetID";
 

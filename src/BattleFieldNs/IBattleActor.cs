@@ -25,7 +25,7 @@ namespace Cyrivan.BattleFieldNs
 
 		bool HasActionBehavior(int idx);
 
-		bool TryGeStateBehavior(int idx, out string behavior, out string behaviorData);
+		bool TryGetStateBehavior(int idx, out string behavior, out string behaviorData);
 
 		bool TryGetActionBehavior(int idx, out string behavior, out string behaviorData);
 

@@ -131,7 +131,7 @@ namespace Cyrivan.BehaviorNs
 		/// <summary>
 		/// Unlike StopAction, this flag has no default and must be passed.
 		/// </summary>
-		void StopActionAll(bool immelity);
+		void StopActionAll(bool immediately);
 
 		void StopAction(ActionType actionType, bool immediately = false);
 

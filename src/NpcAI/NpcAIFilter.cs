@@ -20,14 +20,14 @@ namespace Cyrivan.NpcAI {
         ProtoID_Ex    = 1 << 21,
 
         /// <summary>
-        /// InstID is 3 &lt;&lt; 10 = 3072, both InstID_In and InstID_Ex bits; test it with a mask,
+        /// InstID is both the InstID_In and InstID_Ex bits; test it with a mask,
         /// not equality.
         /// </summary>
-        InstID    = 3 << 10,
-        InstID_Range = 3 << 12,
+        InstID    = InstID_In | InstID_Ex,
+        InstID_Range = InstID_Range_In | InstID_Range_Ex,
         /// <summary>
-        /// ProtoID covers ProtoID_In and ProtoID_Ex, bits 20 and 21.
+        /// ProtoID covers ProtoID_In and ProtoID_Ex.
         /// </summary>
-        ProtoID   = 3 << 20,
+        ProtoID   = ProtoID_In | ProtoID_Ex,
     }
 }

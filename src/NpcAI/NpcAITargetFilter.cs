@@ -10,11 +10,10 @@ namespace Cyrivan.NpcAI
 		And 		= 1 << 3,
 
 		/// <summary>
-		/// All = Self | Other = 3; AllOr adds Or for 7, AllAnd adds And for 11; update these if
-		/// bits move.
+		/// All is Self and Other; AllOr adds Or, AllAnd adds And.
 		/// </summary>
-		All 		= 3,
-		AllOr 		= 7,
-		AllAnd 		= 11,
+		All 		= Self | Other,
+		AllOr 		= All | Or,
+		AllAnd 		= All | And,
 	}
 }

@@ -21,18 +21,18 @@ namespace Cyrivan.SendGiftNs
         /// </summary>
         public static SendGiftResult GetSendGiftStandardResult(int npcId, int itemId)
         {
-            Npc npcData = Cyrivan.FrameworkNs.Module<NpcMgr>.Self.GetNpc(npcId);
+            Npc npcData = Module<NpcMgr>.Self.GetNpc(npcId);
             SendGiftData giftData = SendGiftData.Get(npcData.id);
             int gainValue = 0;
             int failureId = -1;
             string replyText = "";
             GiftDemandType demandType;
-            GiftResultType feeLevel;
+            GiftResultType resultType;
             GiftType gType;
-            GetGiftGainInfo(npcData, giftData, itemId, out gainValue, out replyText, out failureId, out demandType, out feeLevel, out gType);
+            GetGiftGainInfo(npcData, giftData, itemId, out gainValue, out replyText, out failureId, out demandType, out resultType, out gType);
 
-            gainValue = GetGiftFavor(itemId, GradeType.None, gainValue, feeLevel);
-            return new SendGiftResult(replyText, gainValue, failureId, demandType, feeLevel, gType);
+            gainValue = GetGiftFavor(itemId, GradeType.None, gainValue, resultType);
+            return new SendGiftResult(replyText, gainValue, failureId, demandType, resultType, gType);
         }
 
         /// <summary>
@@ -42,94 +42,94 @@ namespace Cyrivan.SendGiftNs
         /// </summary>
         public static SendGiftResult DoSendGiftResult(int npcId, int itemId, GradeType gradeType)
         {
-            Npc npcData = Cyrivan.FrameworkNs.Module<NpcMgr>.Self.GetNpc(npcId);
+            Npc npcData = Module<NpcMgr>.Self.GetNpc(npcId);
             SendGiftData giftData = SendGiftData.Get(npcData.id);
             int gainValue = 0;
             int failureId = -1;
             string replyText = "";
             GiftDemandType demandType;
-            GiftResultType feeLevel;
+            GiftResultType resultType;
             GiftType gType;
-            WishItemData wishData = Cyrivan.FrameworkNs.Module<DynamicWishModule>.Self.GetWishItemData(npcId, itemId);
+            WishItemData wishData = Module<DynamicWishModule>.Self.GetWishItemData(npcId, itemId);
             if (wishData != null)
             {
                 // Wish results have no failure id and skip the tag reply lookup; the reply is the
                 // wish's own final dialog.
                 demandType = GiftDemandType.Wish;
-                feeLevel = GiftResultType.Wish;
+                resultType = GiftResultType.Wish;
                 gType = GiftType.Normal;
                 gainValue = wishData.addFavor;
                 replyText = wishData.finalDialog;
-                Cyrivan.FrameworkNs.Module<DynamicWishModule>.Self.OnWishFinishSet();
+                Module<DynamicWishModule>.Self.OnWishFinishSet();
             }
             else
             {
-                GetGiftGainInfo(npcData, giftData, itemId, out gainValue, out replyText, out failureId, out demandType, out feeLevel, out gType);
+                GetGiftGainInfo(npcData, giftData, itemId, out gainValue, out replyText, out failureId, out demandType, out resultType, out gType);
             }
             // Runs on both paths. A Wish result falls through to the default branch of
             // GetGiftFavor, so addFavor is only grade-scaled when positive.
-            gainValue = GetGiftFavor(itemId, gradeType, gainValue, feeLevel);
-            return new SendGiftResult(replyText, gainValue, failureId, demandType, feeLevel, gType);
+            gainValue = GetGiftFavor(itemId, gradeType, gainValue, resultType);
+            return new SendGiftResult(replyText, gainValue, failureId, demandType, resultType, gType);
         }
 
         /// <summary>
         /// Every out value is reset first, so a branch that sets none of them still leaves a
         /// defined Refuse result with failureId -1.
         /// </summary>
-        static void GetGiftGainInfo(Npc npcData, SendGiftData giftData, int itemId, out int gainValue, out string replyText, out int failureId, out GiftDemandType demandType, out GiftResultType feeLevel, out GiftType gType)
+        static void GetGiftGainInfo(Npc npcData, SendGiftData giftData, int itemId, out int gainValue, out string replyText, out int failureId, out GiftDemandType demandType, out GiftResultType resultType, out GiftType gType)
         {
             gainValue = 0;
             replyText = "";
             failureId = -1;
             demandType = GiftDemandType.Normal;
-            feeLevel = GiftResultType.Refuse;
+            resultType = GiftResultType.Refuse;
             gType = GiftType.Normal;
 
             int npcId = npcData.id;
-            GameDateTime currentTime = Cyrivan.FrameworkNs.Module<TimeModule>.Self.CurrentTime;
+            GameDateTime currentTime = Module<TimeModule>.Self.CurrentTime;
             GiftItemData giftItemData = GiftItemData.Get(itemId);
 
-            bool excellent = SendGiftUtils.AnyTagID(giftData.TagIdExcellent, giftItemData.tagA);
-            bool like = SendGiftUtils.AnyTagID(giftData.TagIdLike, giftItemData.tagA);
-            bool dislike = SendGiftUtils.AnyTagID(giftData.TagIdDislike, giftItemData.tagA);
-            bool hate = SendGiftUtils.AnyTagID(giftData.TagIdHate, giftItemData.tagA);
-            bool refuse = SendGiftUtils.AnyTagID(giftData.TagIdRefuse, giftItemData.tagA);
-            bool confession = SendGiftUtils.AnyTagID(giftData.TagIdConfession, giftItemData.tagA);
-            bool propose = SendGiftUtils.AnyTagID(giftData.TagIdPropose, giftItemData.tagA);
-            bool breakup = SendGiftUtils.AnyTagID(giftData.TagIdBreakup, giftItemData.tagA);
-            bool divorce = SendGiftUtils.AnyTagID(giftData.TagIdDivorce, giftItemData.tagA);
-            bool jealous = SendGiftUtils.AnyTagID(giftData.TagIdJealous, giftItemData.tagA);
-            bool marryCall = SendGiftUtils.AnyTagID(giftData.TagIdMarriageCall, giftItemData.tagA);
-            bool rename = SendGiftUtils.AnyTagID(giftData.TagIdRename, giftItemData.tagA);
-            bool child = SendGiftUtils.AnyTagID(giftData.TagIdChild, giftItemData.tagA);
-            bool inviteParty = SendGiftUtils.AnyTagID(giftData.TagIdInviteParty, giftItemData.tagA);
+            bool excellent = AnyTagID(giftData.TagIdExcellent, giftItemData.tagA);
+            bool like = AnyTagID(giftData.TagIdLike, giftItemData.tagA);
+            bool dislike = AnyTagID(giftData.TagIdDislike, giftItemData.tagA);
+            bool hate = AnyTagID(giftData.TagIdHate, giftItemData.tagA);
+            bool refuse = AnyTagID(giftData.TagIdRefuse, giftItemData.tagA);
+            bool confession = AnyTagID(giftData.TagIdConfession, giftItemData.tagA);
+            bool propose = AnyTagID(giftData.TagIdPropose, giftItemData.tagA);
+            bool breakup = AnyTagID(giftData.TagIdBreakup, giftItemData.tagA);
+            bool divorce = AnyTagID(giftData.TagIdDivorce, giftItemData.tagA);
+            bool jealous = AnyTagID(giftData.TagIdJealous, giftItemData.tagA);
+            bool marryCall = AnyTagID(giftData.TagIdMarriageCall, giftItemData.tagA);
+            bool rename = AnyTagID(giftData.TagIdRename, giftItemData.tagA);
+            bool child = AnyTagID(giftData.TagIdChild, giftItemData.tagA);
+            bool inviteParty = AnyTagID(giftData.TagIdInviteParty, giftItemData.tagA);
             // The else-if order sets priority. An item whose tagA hits both the Like and Propose
             // lists scores as Like and never reaches the social checks. The MarriageCall, Rename
             // and Child flags feed no branch.
             if (excellent)
             {
-                gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Excellent, giftItemData);
-                feeLevel = GiftResultType.Excellent;
+                gainValue = GetGiftGainValue(giftData.FavorValues_Excellent, giftItemData);
+                resultType = GiftResultType.Excellent;
             }
             else if (like)
             {
-                gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Like, giftItemData);
-                feeLevel = GiftResultType.Like;
+                gainValue = GetGiftGainValue(giftData.FavorValues_Like, giftItemData);
+                resultType = GiftResultType.Like;
             }
             else if (dislike)
             {
-                gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Dislike, giftItemData);
-                feeLevel = GiftResultType.Dislike;
+                gainValue = GetGiftGainValue(giftData.FavorValues_Dislike, giftItemData);
+                resultType = GiftResultType.Dislike;
             }
             else if (hate)
             {
-                gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Hate, giftItemData);
-                feeLevel = GiftResultType.Hate;
+                gainValue = GetGiftGainValue(giftData.FavorValues_Hate, giftItemData);
+                resultType = GiftResultType.Hate;
             }
             else if (refuse)
             {
-                gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Refuse, giftItemData);
-                feeLevel = GiftResultType.Refuse;
+                gainValue = GetGiftGainValue(giftData.FavorValues_Refuse, giftItemData);
+                resultType = GiftResultType.Refuse;
 
                 // A tag-based refusal is marked as a relation gift, but demandType stays Normal
                 // and no social check runs.
@@ -140,10 +140,10 @@ namespace Cyrivan.SendGiftNs
                 SocialFailType socialType;
                 // The && short-circuits, so the random roll only runs when the fixed check passes.
                 // socialType holds the reason from whichever check ran last.
-                if (Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanConfession(npcId, out socialType) && Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanConfessionRandom(npcId, out socialType))
+                if (Module<SocialModule>.Self.CanConfession(npcId, out socialType) && Module<SocialModule>.Self.CanConfessionRandom(npcId, out socialType))
                 {
-                    gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Confession, giftItemData);
-                    feeLevel = GiftResultType.Confession;
+                    gainValue = GetGiftGainValue(giftData.FavorValues_Confession, giftItemData);
+                    resultType = GiftResultType.Confession;
 
                 }
                 else
@@ -152,7 +152,7 @@ namespace Cyrivan.SendGiftNs
                     // carries the SocialFailType so the reply can index DialogsFail.
                     failureId = (int)socialType;
                     gainValue = 0;
-                    feeLevel = GiftResultType.Refuse;
+                    resultType = GiftResultType.Refuse;
                 }
                 // Set outside the if, so demandType records the attempted request whether it
                 // succeeded or not.
@@ -162,16 +162,16 @@ namespace Cyrivan.SendGiftNs
             else if (propose)
             {
                 SocialFailType socialType;
-                if (Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanPropose(npcId, out socialType) && Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanProposeRandom(npcId, out socialType))
+                if (Module<SocialModule>.Self.CanPropose(npcId, out socialType) && Module<SocialModule>.Self.CanProposeRandom(npcId, out socialType))
                 {
-                    gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Propose, giftItemData);
-                    feeLevel = GiftResultType.Propose;
+                    gainValue = GetGiftGainValue(giftData.FavorValues_Propose, giftItemData);
+                    resultType = GiftResultType.Propose;
                 }
                 else
                 {
                     failureId = (int)socialType;
                     gainValue = 0;
-                    feeLevel = GiftResultType.Refuse;
+                    resultType = GiftResultType.Refuse;
                 }
                 demandType = GiftDemandType.Propose;
                 gType = GiftType.Relation;
@@ -179,16 +179,16 @@ namespace Cyrivan.SendGiftNs
             else if (breakup)
             {
                 SocialFailType socialType;
-                if (Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanBreakup(npcId, out socialType))
+                if (Module<SocialModule>.Self.CanBreakup(npcId, out socialType))
                 {
-                    gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Breakup, giftItemData);
-                    feeLevel = GiftResultType.Breakup;
+                    gainValue = GetGiftGainValue(giftData.FavorValues_Breakup, giftItemData);
+                    resultType = GiftResultType.Breakup;
                 }
                 else
                 {
                     failureId = (int)socialType;
                     gainValue = 0;
-                    feeLevel = GiftResultType.Refuse;
+                    resultType = GiftResultType.Refuse;
                 }
                 demandType = GiftDemandType.Breakup;
                 gType = GiftType.Relation;
@@ -196,16 +196,16 @@ namespace Cyrivan.SendGiftNs
             else if (divorce)
             {
                 SocialFailType socialType;
-                if (Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanDivorce(npcId, out socialType))
+                if (Module<SocialModule>.Self.CanDivorce(npcId, out socialType))
                 {
-                    gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Divorce, giftItemData);
-                    feeLevel = GiftResultType.Divorce;
+                    gainValue = GetGiftGainValue(giftData.FavorValues_Divorce, giftItemData);
+                    resultType = GiftResultType.Divorce;
                 }
                 else
                 {
                     failureId = (int)socialType;
                     gainValue = 0;
-                    feeLevel = GiftResultType.Refuse;
+                    resultType = GiftResultType.Refuse;
                 }
                 demandType = GiftDemandType.Divorce;
                 gType = GiftType.Relation;
@@ -213,16 +213,16 @@ namespace Cyrivan.SendGiftNs
             else if (jealous)
             {
                 SocialFailType socialType;
-                if (Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanEngagementReconcile(npcId, out socialType))
+                if (Module<SocialModule>.Self.CanEngagementReconcile(npcId, out socialType))
                 {
-                    gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Jealous, giftItemData);
-                    feeLevel = GiftResultType.Jealous;
+                    gainValue = GetGiftGainValue(giftData.FavorValues_Jealous, giftItemData);
+                    resultType = GiftResultType.Jealous;
                 }
                 else
                 {
                     failureId = (int)socialType;
                     gainValue = 0;
-                    feeLevel = GiftResultType.Refuse;
+                    resultType = GiftResultType.Refuse;
                 }
                 demandType = GiftDemandType.Jealous;
                 gType = GiftType.Relation;
@@ -230,16 +230,16 @@ namespace Cyrivan.SendGiftNs
             else if (inviteParty)
             {
                 SocialFailType socialType;
-                if (Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanInviteNpc(npcId, out socialType) && Cyrivan.FrameworkNs.Module<SocialModule>.Self.CanInviteNpcRandom(npcId, out socialType))
+                if (Module<SocialModule>.Self.CanInviteNpc(npcId, out socialType) && Module<SocialModule>.Self.CanInviteNpcRandom(npcId, out socialType))
                 {
-                    gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_InviteParty, giftItemData);
-                    feeLevel = GiftResultType.InviteParty;
+                    gainValue = GetGiftGainValue(giftData.FavorValues_InviteParty, giftItemData);
+                    resultType = GiftResultType.InviteParty;
                 }
                 else
                 {
                     failureId = (int)socialType;
                     gainValue = 0;
-                    feeLevel = GiftResultType.Refuse;
+                    resultType = GiftResultType.Refuse;
                 }
                 demandType = GiftDemandType.InviteParty;
                 gType = GiftType.Relation;
@@ -248,12 +248,12 @@ namespace Cyrivan.SendGiftNs
             {
                 // Reached only when the item's tagA hits none of the NPC's lists, including when
                 // either tag array is null.
-                gainValue = SendGiftUtils.GetGiftGainValue(giftData.FavorValues_Neutral, giftItemData);
-                feeLevel = GiftResultType.Neutral;
+                gainValue = GetGiftGainValue(giftData.FavorValues_Neutral, giftItemData);
+                resultType = GiftResultType.Neutral;
             }
-            // Built last so the reply matches the final feeLevel and failureId, including
+            // Built last so the reply matches the final resultType and failureId, including
             // downgrades to Refuse.
-            replyText = SendGiftUtils.GetSendGiftDialog(npcData, giftData, giftItemData, feeLevel, failureId);
+            replyText = GetSendGiftDialog(npcData, giftData, giftItemData, resultType, failureId);
         }
 
         /// <summary>
@@ -332,9 +332,9 @@ namespace Cyrivan.SendGiftNs
 
         /// <summary>
         /// Returns a dialog id string, never null from the shown paths. Precedence: fail dialog,
-        /// then birthday, then the one lookup for feeLevel, then the neutral special dialog.
+        /// then birthday, then the one lookup for resultType, then the neutral special dialog.
         /// </summary>
-        public static string GetSendGiftDialog(Npc npcData, SendGiftData giftData, GiftItemData giftItemData, GiftResultType feeLevel, int failIndex)
+        public static string GetSendGiftDialog(Npc npcData, SendGiftData giftData, GiftItemData giftItemData, GiftResultType resultType, int failIndex)
         {
             string dialogStr = "";
             if (giftItemData == null)
@@ -377,7 +377,7 @@ namespace Cyrivan.SendGiftNs
                 {
                     tagDialogStr = giftTagDialog.DialogID;
                 }
-                else if (SendGiftUtils.AnyTagID(tags, giftItemData.tagA))
+                else if (AnyTagID(tags, giftItemData.tagA))
                 {
                     tagDialogStr = giftDialog.SpecialDialogID;
                 }
@@ -392,7 +392,7 @@ namespace Cyrivan.SendGiftNs
             {
                 // Results not listed here, such as Wish, yield "" and so fall through to the
                 // per-result and neutral lookups.
-                switch (feeLevel)
+                switch (resultType)
                 {
                     case GiftResultType.Hate:
                         return giftDialog.HateStr;
@@ -441,13 +441,13 @@ namespace Cyrivan.SendGiftNs
                 }
             };
 
-            var gameTime = Cyrivan.FrameworkNs.Module<TimeModule>.Self.CurrentTime;
+            var gameTime = Module<TimeModule>.Self.CurrentTime;
             // Compares month and day only, so the birthday line plays every in-game year. NPCs
             // without a birthday never match.
             bool sameBirthday = npcData.HasBirthday() && gameTime.Month == npcData.Birthday.Month && gameTime.Day == npcData.Birthday.Day;
             // Returns directly, so a failed social request shows its fail line even on the NPC's
             // birthday and never reaches the neutral fallback.
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Refuse && failIndex >= 0)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Refuse && failIndex >= 0)
             {
                 return GetFailDialog(giftData.DialogsFail, failIndex);
             }
@@ -455,63 +455,63 @@ namespace Cyrivan.SendGiftNs
             {
                 dialogStr = GetSimpleDialogStr(giftData.Dialogs_Birthday);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Excellent)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Excellent)
             {
                 dialogStr = GetDialogStr(giftData.TagIdExcellent, giftData.Dialogs_Excellent);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Like)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Like)
             {
                 dialogStr = GetDialogStr(giftData.TagIdLike, giftData.Dialogs_Like);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Dislike)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Dislike)
             {
                 dialogStr = GetDialogStr(giftData.TagIdDislike, giftData.Dialogs_Dislike);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Hate)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Hate)
             {
                 dialogStr = GetDialogStr(giftData.TagIdHate, giftData.Dialogs_Hate);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Refuse)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Refuse)
             {
                 dialogStr = GetDialogStr(giftData.TagIdRefuse, giftData.Dialogs_Refuse);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Confession)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Confession)
             {
                 dialogStr = GetDialogStr(giftData.TagIdConfession, giftData.Dialogs_Confession);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Propose)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Propose)
             {
                 dialogStr = GetDialogStr(giftData.TagIdPropose, giftData.Dialogs_Propose);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Breakup)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Breakup)
             {
                 dialogStr = GetDialogStr(giftData.TagIdBreakup, giftData.Dialogs_Breakup);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Divorce)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Divorce)
             {
                 dialogStr = GetDialogStr(giftData.TagIdDivorce, giftData.Dialogs_Divorce);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Jealous)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Jealous)
             {
                 dialogStr = GetDialogStr(giftData.TagIdJealous, giftData.Dialogs_Jealous);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.MarriageCall)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.MarriageCall)
             {
                 dialogStr = GetDialogStr(giftData.TagIdMarriageCall, giftData.Dialogs_MarriageCall);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Rename)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Rename)
             {
                 dialogStr = GetDialogStr(giftData.TagIdRename, giftData.Dialogs_Rename);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.UpgradeChildWish)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.UpgradeChildWish)
             {
                 dialogStr = GetDialogStr(giftData.TagIdChild, giftData.Dialogs_Child);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.InviteParty)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.InviteParty)
             {
                 dialogStr = GetDialogStr(giftData.TagIdInviteParty, giftData.Dialogs_InviteParty);
             }
-            if (string.IsNullOrEmpty(dialogStr) && feeLevel == GiftResultType.Neutral)
+            if (string.IsNullOrEmpty(dialogStr) && resultType == GiftResultType.Neutral)
             {
                 dialogStr = GetDialogStr(giftData.TagIdInviteParty, giftData.Dialogs_Neutral);
             }
@@ -532,11 +532,11 @@ namespace Cyrivan.SendGiftNs
             {
                 case GiftResultType.Hate:
                     // Hate ignores price and grade; only the first HateLimit entry is read.
-                    return Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.HateLimit[0] + originalFavor;
+                    return Module<SendGiftModule>.Self.Config.HateLimit[0] + originalFavor;
                 case GiftResultType.Dislike:
                     {
-                        int min = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.DislikeLimit[0];
-                        int max = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.DislikeLimit[1];
+                        int min = Module<SendGiftModule>.Self.Config.DislikeLimit[0];
+                        int max = Module<SendGiftModule>.Self.Config.DislikeLimit[1];
                         float regularFavor = GetRegularFavor(itemId, gradeType);
                         // Interpolates across the configured range by price. With DislikeLimit
                         // {-10, -2}, regularFavor 0.5 and originalFavor 1: -10 + 8 × 0.5 + 1 = -5.
@@ -544,22 +544,22 @@ namespace Cyrivan.SendGiftNs
                     }
                 case GiftResultType.Neutral:
                     {
-                        int min = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.NeutralLimit[0];
-                        int max = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.NeutralLimit[1];
+                        int min = Module<SendGiftModule>.Self.Config.NeutralLimit[0];
+                        int max = Module<SendGiftModule>.Self.Config.NeutralLimit[1];
                         float regularFavor = GetRegularFavor(itemId, gradeType);
                         return Mathf.RoundToInt(min + (max - min) * regularFavor + originalFavor);
                     }
                 case GiftResultType.Like:
                     {
-                        int min = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.LikeLimit[0];
-                        int max = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.LikeLimit[1];
+                        int min = Module<SendGiftModule>.Self.Config.LikeLimit[0];
+                        int max = Module<SendGiftModule>.Self.Config.LikeLimit[1];
                         float regularFavor = GetRegularFavor(itemId, gradeType);
                         return Mathf.RoundToInt(min + (max - min) * regularFavor + originalFavor);
                     }
                 case GiftResultType.Excellent:
                     {
-                        int min = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.ExcellentLimit[0];
-                        int max = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.ExcellentLimit[1];
+                        int min = Module<SendGiftModule>.Self.Config.ExcellentLimit[0];
+                        int max = Module<SendGiftModule>.Self.Config.ExcellentLimit[1];
                         float regularFavor = GetRegularFavor(itemId, gradeType);
                         return Mathf.RoundToInt(min + (max - min) * regularFavor + originalFavor);
                     }
@@ -569,7 +569,7 @@ namespace Cyrivan.SendGiftNs
                     {
                         // GiftGradeFactor must have an entry for every GradeType value used as an
                         // index. Example: a gain of 40 with factor 0.25 becomes 50.
-                        float factor = Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.GiftGradeFactor[(int)gradeType];
+                        float factor = Module<SendGiftModule>.Self.Config.GiftGradeFactor[(int)gradeType];
                         originalFavor = Mathf.RoundToInt(originalFavor * (1f + factor));
                     }
 
@@ -583,7 +583,7 @@ namespace Cyrivan.SendGiftNs
         /// </summary>
         public static float GetRegularFavor(int itemId, GradeType gradeType)
         {
-            DoubleInt sellPrice = Cyrivan.FrameworkNs.Module<ItemPrototypeModule>.Self.GetSellPrice(itemId);
+            DoubleInt sellPrice = Module<ItemPrototypeModule>.Self.GetSellPrice(itemId);
             // The sell price is a ratio id0 / id1; the 1f makes it float division, so 3 / 2 gives
             // 1.5 rather than 1.
             float price = sellPrice.id0 * 1f / sellPrice.id1;
@@ -591,12 +591,12 @@ namespace Cyrivan.SendGiftNs
             {
                 // The grade price factor comes from GlobalMisc.PriceGradeFloat, a separate table
                 // from the favor factor in GetGiftFavor.
-                float factor = Cyrivan.FrameworkNs.Module<GlobalModule>.Self.GlobalMisc.PriceGradeFloat[(int)gradeType];
+                float factor = Module<GlobalModule>.Self.GlobalMisc.PriceGradeFloat[(int)gradeType];
                 price = price * (1f + factor);
             }
-            float pow = (float)Math.Pow((double)price, (double)Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.RegularPow);
+            float pow = (float)Math.Pow(price, Module<SendGiftModule>.Self.Config.RegularPow);
             // Example: with pow = 4, RegularA = 0 and RegularB = 4, the result is 4 / 8 = 0.5.
-            return (pow + Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.RegularA) / (pow + Cyrivan.FrameworkNs.Module<SendGiftModule>.Self.Config.RegularB);
+            return (pow + Module<SendGiftModule>.Self.Config.RegularA) / (pow + Module<SendGiftModule>.Self.Config.RegularB);
         }
 
         /// <summary>

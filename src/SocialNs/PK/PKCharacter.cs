@@ -279,12 +279,12 @@ namespace Cyrivan.SocialNs.PK {
 			mActor.StopActionAll( true, true );
 		}
 
-		public void AddInvisiable( Locker locker )
+		public void AddInvincible( Locker locker )
 		{
 			mActor.AddInvincibleRequest( locker );
 		}
 
-		public void RemoveInvisiable( Locker locker)
+		public void RemoveInvincible( Locker locker)
 		{
 			mActor.RemoveInvincibleRequest( locker );
 		}
