@@ -40,7 +40,7 @@ namespace Cyrivan.HotAreaNs
 			public int GetCountPerSecond()
 			{
 				if (items.Count <= 0) return 0;
-				return Mathf.CeilToInt((float)items.Count / (float)cdTime);
+				return Mathf.CeilToInt(items.Count / cdTime);
 			}
 		}
 
@@ -86,19 +86,19 @@ namespace Cyrivan.HotAreaNs
 			var levelLength = itemLevels.Length;
 			for (var i = 0; i < levelLength; ++i)
 			{
-				var items = itemLevels[i].GetCountPerSecond();
-				if (items > 0)
+				var countPerSecond = itemLevels[i].GetCountPerSecond();
+				if (countPerSecond > 0)
 				{
-					var tickCount = Mathf.CeilToInt(items * deltaTime);
+					var tickCount = Mathf.CeilToInt(countPerSecond * deltaTime);
 					TickLevel(i, tickCount);
 				}
 			}
 		}
 
-		private void TickLevel(int levelIndex, int count)
+		private void TickLevel(int levelIndex, int tickCount)
 		{
 			var lastTickIndex = itemLevels[levelIndex].lastTickIndex;
-			var result        = TickLevel(levelIndex, lastTickIndex, count);
+			var result        = TickLevel(levelIndex, lastTickIndex, tickCount);
 			if (result < 0)
 			{
 				itemLevels[levelIndex].lastTickIndex = 0;
@@ -112,20 +112,20 @@ namespace Cyrivan.HotAreaNs
 
 		private float ComputeSqrMagnitude(Vector3 pos)
 		{
-			var pos0 = pos - hotPos;
+			var offset = pos - hotPos;
 			// Height is dropped, so only horizontal distance counts. Squared values skip the
 			// square root, so every threshold compared against them must also be squared.
-			pos0.y = 0;
-			return Vector3.SqrMagnitude(pos0);
+			offset.y = 0;
+			return Vector3.SqrMagnitude(offset);
 		}
 
 		// return left count, -1 means move out level, end tick
-		private int TickLevel(int levelIndex, int beginIndex,int count)
+		private int TickLevel(int levelIndex, int beginIndex,int tickCount)
 		{
 			var items     = itemLevels[levelIndex].items;
 			var itemCount = items.Count;
 
-			for (var i = 0; i < count; ++i)
+			for (var i = 0; i < tickCount; ++i)
 			{
 				var   itemIndex = (i + beginIndex) % itemCount;
 				var   item      = items[itemIndex];
@@ -188,17 +188,17 @@ namespace Cyrivan.HotAreaNs
 					Add(levelIndex + change, item);
 
 					// next item
-					i--; count--; itemCount--;
+					i--; tickCount--; itemCount--;
 
 					// -1 tells the caller to restart this tier's cursor at 0.
-					if (itemCount == 0 || count == 0) return -1;
+					if (itemCount == 0 || tickCount == 0) return -1;
 				}
 				#endregion
 
 				#endregion
 			}
 
-			return count;
+			return tickCount;
 		}
 
 		public Handle Add(IAgent agent, float distance)
@@ -262,10 +262,10 @@ namespace Cyrivan.HotAreaNs
 			var levelLength = itemLevels.Length;
 			for (var i = 0; i < levelLength; ++i)
 			{
-				var items = itemLevels[i].items.Count;
-				if (items > 0)
+				var itemCount = itemLevels[i].items.Count;
+				if (itemCount > 0)
 				{
-					TickLevel(i, items);
+					TickLevel(i, itemCount);
 				}
 			}
 		}

@@ -27,15 +27,15 @@ namespace Cyrivan.ItemSwitchNs
 
         void Awake()
         {
-            var id = isStatic ? Module<ItemSwitchModule>.Self.GetDataByStaticId(this.id) : null;
+            var staticData = isStatic ? Module<ItemSwitchModule>.Self.GetDataByStaticId(id) : null;
             // Without saved data, Apply fires for the default State 0, so the off event always
             // runs once at startup.
-            if (id == null)
+            if (staticData == null)
             {
                 Apply(State);
                 return;
             }
-            SetData(id);
+            SetData(staticData);
         }
 
         public void SetData(ItemSwitchData data)

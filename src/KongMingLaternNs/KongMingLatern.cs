@@ -121,8 +121,6 @@ namespace Cyrivan.KongMingLaternNs
 
             targetWindEffectDir = dir * UnityEngine.Random.Range(Module<GlobalModule>.Self.GlobalMisc.kmlWinPower.x, Module<GlobalModule>.Self.GlobalMisc.kmlWinPower.y);
 
-            var randomPower = Module<GlobalModule>.Self.GlobalMisc.lmlRandPower;
-
             var random2d = UnityEngine.Random.insideUnitCircle;
 
             bonusDir = new Vector3(random2d.x, UnityEngine.Random.Range(0, 0.1f), random2d.y);
@@ -381,9 +379,8 @@ namespace Cyrivan.KongMingLaternNs
             // The int overload waits 15 to 59 whole seconds between wind samples.
             randomWait = new WaitForSeconds(UnityEngine.Random.Range(15, 60));
 
-            // The cast to object compares the reference itself, so any overloaded equality is
-            // bypassed; the loop ends once WindModule has no instance.
-            while((object)Module<WindModule>.Self != null)
+            // The loop ends once WindModule has no instance.
+            while(Module<WindModule>.Self != null)
             {
                 randomDir = Module<WindModule>.Self.GetDir();
                 SyncDir();

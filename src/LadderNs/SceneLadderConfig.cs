@@ -27,11 +27,11 @@ namespace Cyrivan.LadderNs
         {
             // Visits every ladder of every scene entry in list order; a null configItems or
             // sceneLadderDatas list throws here.
-            foreach( var i in configItems)
+            foreach( var configItem in configItems)
             {
-                foreach (var j in i.sceneLadderDatas)
+                foreach (var ladderData in configItem.sceneLadderDatas)
                 {
-                    action(j);
+                    action(ladderData);
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace Cyrivan.RideNs
 
         Collider[] GetColliders();
 
-        RideIKData GetIKData(int Index);
+        RideIKData GetIKData(int index);
 
         object GetCamera();
 

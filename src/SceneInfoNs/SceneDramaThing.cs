@@ -65,14 +65,14 @@ namespace Cyrivan.SceneInfoNs
         {
             // A set dramaTrans wins over sceneDramaObjName when choosing which SceneDramaInst to
             // register with.
-            string name = sceneDramaObjName;
+            string instName = sceneDramaObjName;
             if (null != dramaTrans)
             {
-                name = dramaTrans.name;
+                instName = dramaTrans.name;
             }
-            if (!string.IsNullOrEmpty(name))
+            if (!string.IsNullOrEmpty(instName))
             {
-                dramaInst = Module<SceneInfoMgr>.Self.GetInfoByName<SceneDramaInst>(name);
+                dramaInst = Module<SceneInfoMgr>.Self.GetInfoByName<SceneDramaInst>(instName);
                 if (null != dramaInst)
                 {
                     dramaInst.SetSceneDramaObj(dramaName, index, this);
