@@ -30,9 +30,9 @@ public class MathUtils
 	/// <summary>
 	/// Integer division halves odd sizes downward: a size of 5 allows an offset of 2 each way.
 	/// </summary>
-	public static bool CheckInsideBox(int boxPosX, int boxPosY, int boxPosZ, int boundsX, int boundsY, int boundsZ, int checkPosX, int checkPoxY, int checkPosZ)
+	public static bool CheckInsideBox(int boxPosX, int boxPosY, int boxPosZ, int boundsX, int boundsY, int boundsZ, int checkPosX, int checkPosY, int checkPosZ)
 	{
-		if (boxPosX > checkPosX + boundsX / 2 || boxPosY > checkPoxY + boundsY / 2 || boxPosZ > checkPosZ + boundsZ / 2 || boxPosX < checkPosX - boundsX / 2 || boxPosY < checkPoxY - boundsY / 2 || boxPosZ < checkPosZ - boundsZ / 2)
+		if (boxPosX > checkPosX + boundsX / 2 || boxPosY > checkPosY + boundsY / 2 || boxPosZ > checkPosZ + boundsZ / 2 || boxPosX < checkPosX - boundsX / 2 || boxPosY < checkPosY - boundsY / 2 || boxPosZ < checkPosZ - boundsZ / 2)
 		{
 			return false;
 		}
@@ -40,26 +40,26 @@ public class MathUtils
 	}
 
 	/// <summary>
-	/// Projects the point onto the segment. num is the dot product along the segment and num2 its
-	/// squared length, so num3 is the fraction t in [0,1]. A zero-length segment gives num 0 and
+	/// Projects the point onto the segment. dot is the dot product along the segment and lengthSqr
+	/// its squared length, so t is the fraction in [0,1]. A zero-length segment gives dot 0 and
 	/// takes the first branch.
 	/// </summary>
 	public static float PointToSegDist(float x, float y, float x1, float y1, float x2, float y2)
 	{
-		float num = (x2 - x1) * (x - x1) + (y2 - y1) * (y - y1);
-		if (num <= 0f)
+		float dot = (x2 - x1) * (x - x1) + (y2 - y1) * (y - y1);
+		if (dot <= 0f)
 		{
 			return Mathf.Sqrt((x - x1) * (x - x1) + (y - y1) * (y - y1));
 		}
-		float num2 = (x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1);
-		if (num >= num2)
+		float lengthSqr = (x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1);
+		if (dot >= lengthSqr)
 		{
 			return Mathf.Sqrt((x - x2) * (x - x2) + (y - y2) * (y - y2));
 		}
-		float num3 = num / num2;
-		float num4 = x1 + (x2 - x1) * num3;
-		float num5 = y1 + (y2 - y1) * num3;
-		return Mathf.Sqrt((x - num4) * (x - num4) + (num5 - y) * (num5 - y));
+		float t = dot / lengthSqr;
+		float projX = x1 + (x2 - x1) * t;
+		float projY = y1 + (y2 - y1) * t;
+		return Mathf.Sqrt((x - projX) * (x - projX) + (projY - y) * (projY - y));
 	}
 
 	/// <summary>
@@ -81,8 +81,7 @@ public class MathUtils
 
 	public static Vector3 Safe(Vector3 vec3)
 	{
-		vec3 = new Vector3(SafeAngle(vec3.x), SafeAngle(vec3.y), SafeAngle(vec3.z));
-		return vec3;
+		return new Vector3(SafeAngle(vec3.x), SafeAngle(vec3.y), SafeAngle(vec3.z));
 	}
 
 	/// <summary>
@@ -133,16 +132,15 @@ public class MathUtils
 	public static Vector3 Approach(Vector3 v3, int rate)
 	{
 		Vector3 result = v3;
-		result.x = (float)((int)(result.x * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
-		result.y = (float)((int)(result.y * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
-		result.z = (float)((int)(result.z * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
+		result.x = (int)(result.x * Mathf.Pow(10f, rate)) / Mathf.Pow(10f, rate);
+		result.y = (int)(result.y * Mathf.Pow(10f, rate)) / Mathf.Pow(10f, rate);
+		result.z = (int)(result.z * Mathf.Pow(10f, rate)) / Mathf.Pow(10f, rate);
 		return result;
 	}
 
 	public static float Approach(float val, int rate)
 	{
-		val = (float)((int)(val * Mathf.Pow(10f, rate))) / Mathf.Pow(10f, rate);
-		return val;
+		return (int)(val * Mathf.Pow(10f, rate)) / Mathf.Pow(10f, rate);
 	}
 
 	public static float GetVectorScaleLength(Vector3 normalizedVector, Vector3 currentValue)
@@ -195,24 +193,24 @@ public class MathUtils
 		{
 			// The far row first (larger z), and in each row the right corner first (larger x),
 			// so 0 and 1 share a row and 0 and 3 lie across.
-			int num = 0;
+			int order = 0;
 			if (a.position.x > b.position.x)
 			{
-				num -= 5;
+				order -= 5;
 			}
 			else if (a.position.x < b.position.x)
 			{
-				num += 5;
+				order += 5;
 			}
 			if (a.position.z > b.position.z)
 			{
-				num -= 10;
+				order -= 10;
 			}
 			else if (a.position.z < b.position.z)
 			{
-				num += 10;
+				order += 10;
 			}
-			return num;
+			return order;
 		});
 		float x = (points[0].position.x + points[1].position.x + points[2].position.x + points[3].position.x) / 4f;
 		float y = (points[0].position.z + points[1].position.z + points[2].position.z + points[3].position.z) / 4f;
@@ -236,16 +234,16 @@ public class MathUtils
 	public static List<T> RandomPick<T>(IEnumerable<T> pickItems, int count, System.Random rand = null)
 	{
 		List<T> result = new List<T>();
-		List<T> list = pickItems.ToList();
-		if (count >= list.Count)
+		List<T> items = pickItems.ToList();
+		if (count >= items.Count)
 		{
-			return list;
+			return items;
 		}
 		for (int i = 0; i < count; i++)
 		{
-			int index = (rand != null) ? rand.Next(list.Count) : UnityEngine.Random.Range(0, list.Count);
-			result.Add(list[index]);
-			list.RemoveAt(index);
+			int index = (rand != null) ? rand.Next(items.Count) : UnityEngine.Random.Range(0, items.Count);
+			result.Add(items[index]);
+			items.RemoveAt(index);
 		}
 		return result;
 	}
@@ -257,32 +255,32 @@ public class MathUtils
 	/// </summary>
 	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<T> pickItems, IEnumerable<int> weightList, int count, System.Random rand = null)
 	{
-		List<T> list = pickItems.ToList();
-		List<T> list2 = new List<T>();
-		if (weightList.Count() != list.Count())
+		List<T> items = pickItems.ToList();
+		List<T> picked = new List<T>();
+		if (weightList.Count() != items.Count())
 		{
 			Debug.LogError("ListCount!=WeightCount!");
 			return null;
 		}
-		int num = 0;
+		int totalWeight = 0;
 		foreach (int weight in weightList)
 		{
-			num += weight;
+			totalWeight += weight;
 		}
 		for (int i = 0; i < count; i++)
 		{
-			int num2 = (rand == null) ? UnityEngine.Random.Range(0, num) : rand.Next(num);
+			int roll = (rand == null) ? UnityEngine.Random.Range(0, totalWeight) : rand.Next(totalWeight);
 			for (int j = 0; j < weightList.Count(); j++)
 			{
-				if (num2 < weightList.ElementAt(j))
+				if (roll < weightList.ElementAt(j))
 				{
-					list2.Add(list[j]);
+					picked.Add(items[j]);
 					break;
 				}
-				num2 -= weightList.ElementAt(j);
+				roll -= weightList.ElementAt(j);
 			}
 		}
-		return list2;
+		return picked;
 	}
 
 	/// <summary>
@@ -291,9 +289,9 @@ public class MathUtils
 	/// </summary>
 	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<T> pickItems, IEnumerable<float> weightList, int count, System.Random rand = null)
 	{
-		List<T> list = pickItems.ToList();
-		List<T> list2 = new List<T>();
-		if (weightList.Count() != list.Count())
+		List<T> items = pickItems.ToList();
+		List<T> picked = new List<T>();
+		if (weightList.Count() != items.Count())
 		{
 			Debug.LogError("ListCount!=WeightCount!");
 			return null;
@@ -302,43 +300,43 @@ public class MathUtils
 		{
 			rand = new System.Random();
 		}
-		float num = 0f;
+		float totalWeight = 0f;
 		foreach (float weight in weightList)
 		{
-			num += weight;
+			totalWeight += weight;
 		}
 		for (int i = 0; i < count; i++)
 		{
-			float num2 = (float)(rand.NextDouble() * num);
+			float roll = (float)(rand.NextDouble() * totalWeight);
 			for (int j = 0; j < weightList.Count(); j++)
 			{
-				if (num2 < weightList.ElementAt(j))
+				if (roll < weightList.ElementAt(j))
 				{
-					list2.Add(list[j]);
+					picked.Add(items[j]);
 					break;
 				}
-				num2 -= weightList.ElementAt(j);
+				roll -= weightList.ElementAt(j);
 			}
 		}
-		return list2;
+		return picked;
 	}
 
 	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<DoubleValue<T, float>> pickItems, int count, System.Random rand = null)
 	{
-		IEnumerable<T> pickItems2 = from it in pickItems
+		IEnumerable<T> items = from it in pickItems
 			select it.value0;
 		List<float> weightList = (from it in pickItems
 			select it.value1).ToList();
-		return RandomWeightPick(pickItems2, weightList, count, rand);
+		return RandomWeightPick(items, weightList, count, rand);
 	}
 
 	public static IEnumerable<int> RandomWeightPick(IEnumerable<DoubleInt> pickItems, int count, System.Random rand = null)
 	{
-		IEnumerable<int> pickItems2 = from it in pickItems
+		IEnumerable<int> items = from it in pickItems
 			select it.id0;
 		List<int> weightList = (from it in pickItems
 			select it.id1).ToList();
-		return RandomWeightPick(pickItems2, weightList, count, rand);
+		return RandomWeightPick(items, weightList, count, rand);
 	}
 
 	/// <summary>
@@ -349,39 +347,39 @@ public class MathUtils
 	/// </summary>
 	public static IEnumerable<T> RandomWeightDistinctPick<T>(IEnumerable<T> pickItems, List<int> weightList, int count, System.Random rand = null)
 	{
-		List<T> list = pickItems.ToList();
-		if (count >= list.Count)
+		List<T> items = pickItems.ToList();
+		if (count >= items.Count)
 		{
-			return list;
+			return items;
 		}
-		List<T> list2 = new List<T>();
-		if (weightList.Count != list.Count)
+		List<T> picked = new List<T>();
+		if (weightList.Count != items.Count)
 		{
 			Debug.LogError("ListCount!=WeightCount!");
 			return null;
 		}
-		int num = 0;
+		int totalWeight = 0;
 		foreach (int weight in weightList)
 		{
-			num += weight;
+			totalWeight += weight;
 		}
 		for (int i = 0; i < count; i++)
 		{
-			int num2 = (rand == null) ? UnityEngine.Random.Range(0, num) : rand.Next(num);
+			int roll = (rand == null) ? UnityEngine.Random.Range(0, totalWeight) : rand.Next(totalWeight);
 			for (int j = 0; j < weightList.Count; j++)
 			{
-				if (num2 < weightList[j])
+				if (roll < weightList[j])
 				{
-					list2.Add(list[j]);
-					list.RemoveAt(j);
-					num -= weightList[j];
+					picked.Add(items[j]);
+					items.RemoveAt(j);
+					totalWeight -= weightList[j];
 					weightList.RemoveAt(j);
 					break;
 				}
-				num2 -= weightList[j];
+				roll -= weightList[j];
 			}
 		}
-		return list2;
+		return picked;
 	}
 
 	public static T RandomWeightPickOne<T>(IEnumerable<T> pickItems, List<int> weightList, System.Random rand = null)
@@ -394,57 +392,57 @@ public class MathUtils
 	/// </summary>
 	public static int RandomWeightPickInt(List<DoubleInt> idWeightList)
 	{
-		int num = 0;
+		int totalWeight = 0;
 		foreach (DoubleInt idWeight in idWeightList)
 		{
-			num += idWeight.id1;
+			totalWeight += idWeight.id1;
 		}
-		int num2 = UnityEngine.Random.Range(0, num);
+		int roll = UnityEngine.Random.Range(0, totalWeight);
 		for (int i = 0; i < idWeightList.Count; i++)
 		{
-			if (num2 < idWeightList[i].id1)
+			if (roll < idWeightList[i].id1)
 			{
 				return idWeightList[i].id0;
 			}
-			num2 -= idWeightList[i].id1;
+			roll -= idWeightList[i].id1;
 		}
 		return idWeightList[0].id0;
 	}
 
 	public static int RandomWeightPickIndex(List<DoubleInt> idWeightList)
 	{
-		int num = 0;
+		int totalWeight = 0;
 		foreach (DoubleInt idWeight in idWeightList)
 		{
-			num += idWeight.id1;
+			totalWeight += idWeight.id1;
 		}
-		int num2 = UnityEngine.Random.Range(0, num);
+		int roll = UnityEngine.Random.Range(0, totalWeight);
 		for (int i = 0; i < idWeightList.Count; i++)
 		{
-			if (num2 < idWeightList[i].id1)
+			if (roll < idWeightList[i].id1)
 			{
 				return i;
 			}
-			num2 -= idWeightList[i].id1;
+			roll -= idWeightList[i].id1;
 		}
 		return 0;
 	}
 
 	public static int RandomWeightPickIndex(int[] weights)
 	{
-		int num = 0;
-		foreach (int num2 in weights)
+		int totalWeight = 0;
+		foreach (int weight in weights)
 		{
-			num += num2;
+			totalWeight += weight;
 		}
-		int num3 = UnityEngine.Random.Range(0, num);
+		int roll = UnityEngine.Random.Range(0, totalWeight);
 		for (int i = 0; i < weights.Length; i++)
 		{
-			if (num3 < weights[i])
+			if (roll < weights[i])
 			{
 				return i;
 			}
-			num3 -= weights[i];
+			roll -= weights[i];
 		}
 		return 0;
 	}
@@ -455,26 +453,26 @@ public class MathUtils
 	/// </summary>
 	public static List<int> RandomWeightPickIntList(IEnumerable<DoubleInt> idWeightList, int count, System.Random rand = null)
 	{
-		int num = 0;
+		int totalWeight = 0;
 		foreach (DoubleInt idWeight in idWeightList)
 		{
-			num += idWeight.id1;
+			totalWeight += idWeight.id1;
 		}
-		List<int> list = new List<int>();
+		List<int> picked = new List<int>();
 		for (int i = 0; i < count; i++)
 		{
-			int num2 = (rand != null) ? rand.Next(0, num) : UnityEngine.Random.Range(0, num);
+			int roll = (rand != null) ? rand.Next(0, totalWeight) : UnityEngine.Random.Range(0, totalWeight);
 			foreach (DoubleInt idWeight2 in idWeightList)
 			{
-				if (num2 < idWeight2.id1)
+				if (roll < idWeight2.id1)
 				{
-					list.Add(idWeight2.id0);
+					picked.Add(idWeight2.id0);
 					break;
 				}
-				num2 -= idWeight2.id1;
+				roll -= idWeight2.id1;
 			}
 		}
-		return list;
+		return picked;
 	}
 
 	/// <summary>
@@ -483,29 +481,29 @@ public class MathUtils
 	/// </summary>
 	public static List<int> RandomWeightDistinctPickIntList(IEnumerable<DoubleInt> idWeightList, int count, System.Random rand = null)
 	{
-		List<DoubleInt> list = idWeightList.ToList();
-		int num = 0;
-		foreach (DoubleInt item in list)
+		List<DoubleInt> remaining = idWeightList.ToList();
+		int totalWeight = 0;
+		foreach (DoubleInt item in remaining)
 		{
-			num += item.id1;
+			totalWeight += item.id1;
 		}
-		List<int> list2 = new List<int>();
+		List<int> picked = new List<int>();
 		for (int i = 0; i < count; i++)
 		{
-			int num2 = (rand != null) ? rand.Next(0, num) : UnityEngine.Random.Range(0, num);
-			for (int j = 0; j < list.Count; j++)
+			int roll = (rand != null) ? rand.Next(0, totalWeight) : UnityEngine.Random.Range(0, totalWeight);
+			for (int j = 0; j < remaining.Count; j++)
 			{
-				if (num2 < list[j].id1)
+				if (roll < remaining[j].id1)
 				{
-					list2.Add(list[j].id0);
-					num -= list[j].id1;
-					list.RemoveAt(j);
+					picked.Add(remaining[j].id0);
+					totalWeight -= remaining[j].id1;
+					remaining.RemoveAt(j);
 					break;
 				}
-				num2 -= list[j].id1;
+				roll -= remaining[j].id1;
 			}
 		}
-		return list2;
+		return picked;
 	}
 
 	public static int RandomWeightPickOne(IEnumerable<DoubleInt> idWeightList, System.Random rand = null)
@@ -515,42 +513,42 @@ public class MathUtils
 
 	public static IEnumerable<T> RandomWeightDistinctPick<T>(IEnumerable<DoubleValue<T, int>> pickItems, int count, System.Random rand = null)
 	{
-		IEnumerable<T> pickItems2 = from it in pickItems
+		IEnumerable<T> items = from it in pickItems
 			select it.value0;
 		List<int> weightList = (from it in pickItems
 			select it.value1).ToList();
-		return RandomWeightDistinctPick(pickItems2, weightList, count, rand);
+		return RandomWeightDistinctPick(items, weightList, count, rand);
 	}
 
 	public static T RandomWeightPickOne<T>(IEnumerable<DoubleValue<T, int>> pickItems, System.Random rand = null)
 	{
-		IEnumerable<T> pickItems2 = from it in pickItems
+		IEnumerable<T> items = from it in pickItems
 			select it.value0;
 		List<int> weightList = (from it in pickItems
 			select it.value1).ToList();
-		return RandomWeightDistinctPick(pickItems2, weightList, 1, rand).First();
+		return RandomWeightDistinctPick(items, weightList, 1, rand).First();
 	}
 
 	public static List<int> GenRandomPickIndex(int poolCount, int count = 1)
 	{
-		List<int> list = new List<int>();
+		List<int> indices = new List<int>();
 		for (int i = 0; i < poolCount; i++)
 		{
-			list.Add(i);
+			indices.Add(i);
 		}
-		if (count >= list.Count)
+		if (count >= indices.Count)
 		{
-			return list;
+			return indices;
 		}
-		List<int> list2 = new List<int>();
+		List<int> picked = new List<int>();
 		System.Random random = new System.Random();
 		for (int j = 0; j < count; j++)
 		{
-			int index = random.Next(list.Count);
-			list2.Add(list[index]);
-			list.RemoveAt(index);
+			int index = random.Next(indices.Count);
+			picked.Add(indices[index]);
+			indices.RemoveAt(index);
 		}
-		return list2;
+		return picked;
 	}
 
 	/// <summary>
@@ -559,33 +557,33 @@ public class MathUtils
 	/// </summary>
 	public static List<T> GetIndexListObject<T>(IEnumerable<T> pickItems, List<int> indexList)
 	{
-		List<T> list = new List<T>();
+		List<T> result = new List<T>();
 		if (pickItems == null)
 		{
 			Debug.LogError("source null!");
 			foreach (int item in indexList)
 			{
-				list.Add(default(T));
+				result.Add(default(T));
 			}
-			return list;
+			return result;
 		}
-		List<T> list2 = pickItems.ToList();
-		if (list2.Count == 0)
+		List<T> items = pickItems.ToList();
+		if (items.Count == 0)
 		{
 			Debug.LogError("source count == 0!");
 			foreach (int item2 in indexList)
 			{
-				list.Add(default(T));
+				result.Add(default(T));
 			}
 		}
 		else
 		{
 			foreach (int index in indexList)
 			{
-				list.Add(list2[index % list2.Count]);
+				result.Add(items[index % items.Count]);
 			}
 		}
-		return list;
+		return result;
 	}
 
 	/// <summary>
@@ -594,39 +592,39 @@ public class MathUtils
 	/// </summary>
 	public static IEnumerable<T> RandomWeightDistinctPick<T>(IEnumerable<T> pickItems, List<float> weightList, int count, System.Random rand = null)
 	{
-		List<T> list = pickItems.ToList();
-		if (count >= list.Count)
+		List<T> items = pickItems.ToList();
+		if (count >= items.Count)
 		{
-			return list;
+			return items;
 		}
-		List<T> list2 = new List<T>();
-		if (weightList.Count != list.Count)
+		List<T> picked = new List<T>();
+		if (weightList.Count != items.Count)
 		{
 			Debug.LogError("ListCount!=WeightCount!");
 			return null;
 		}
-		float num = 0f;
+		float totalWeight = 0f;
 		foreach (float weight in weightList)
 		{
-			num += weight;
+			totalWeight += weight;
 		}
 		for (int i = 0; i < count; i++)
 		{
-			float num2 = (rand != null) ? ((float)rand.NextDouble() * num) : UnityEngine.Random.Range(0f, num);
+			float roll = (rand != null) ? ((float)rand.NextDouble() * totalWeight) : UnityEngine.Random.Range(0f, totalWeight);
 			for (int j = 0; j < weightList.Count; j++)
 			{
-				if (num2 < weightList[j])
+				if (roll < weightList[j])
 				{
-					list2.Add(list[j]);
-					list.RemoveAt(j);
-					num -= weightList[j];
+					picked.Add(items[j]);
+					items.RemoveAt(j);
+					totalWeight -= weightList[j];
 					weightList.RemoveAt(j);
 					break;
 				}
-				num2 -= weightList[j];
+				roll -= weightList[j];
 			}
 		}
-		return list2;
+		return picked;
 	}
 
 	/// <summary>
@@ -636,52 +634,51 @@ public class MathUtils
 	/// </summary>
 	public static IEnumerable<T> RandomWeightPick<T>(IEnumerable<T> pickItems, List<float> weightList, List<int> maxCountList, int count, System.Random rand = null)
 	{
-		List<T> list = pickItems.ToList();
-		List<T> list2 = new List<T>();
-		if (weightList.Count != list.Count || weightList.Count != maxCountList.Count)
+		List<T> items = pickItems.ToList();
+		List<T> picked = new List<T>();
+		if (weightList.Count != items.Count || weightList.Count != maxCountList.Count)
 		{
 			Debug.LogError("ListCount!=WeightCount! || weightCount!=maxListCount");
 			return null;
 		}
 		for (int i = 0; i < weightList.Count; i++)
 		{
-			if (list[i] == null || weightList[i] <= 0f || maxCountList[i] <= 0)
+			if (items[i] == null || weightList[i] <= 0f || maxCountList[i] <= 0)
 			{
 				// Stepping i back rechecks the slot that the removal shifted down.
-				list.RemoveAt(i);
+				items.RemoveAt(i);
 				weightList.RemoveAt(i);
 				maxCountList.RemoveAt(i);
 				i--;
 			}
 		}
-		float num = 0f;
+		float totalWeight = 0f;
 		foreach (float weight in weightList)
 		{
-			float num2 = weight;
-			num += num2;
+			totalWeight += weight;
 		}
 		for (int j = 0; j < count; j++)
 		{
-			float num3 = (rand != null) ? ((float)rand.NextDouble() * num) : UnityEngine.Random.Range(0f, num);
+			float roll = (rand != null) ? ((float)rand.NextDouble() * totalWeight) : UnityEngine.Random.Range(0f, totalWeight);
 			for (int k = 0; k < weightList.Count; k++)
 			{
-				if (num3 < weightList[k])
+				if (roll < weightList[k])
 				{
-					list2.Add(list[k]);
+					picked.Add(items[k]);
 					maxCountList[k]--;
 					if (maxCountList[k] == 0)
 					{
-						list.RemoveAt(k);
-						num -= weightList[k];
+						items.RemoveAt(k);
+						totalWeight -= weightList[k];
 						weightList.RemoveAt(k);
 						maxCountList.RemoveAt(k);
 					}
 					break;
 				}
-				num3 -= weightList[k];
+				roll -= weightList[k];
 			}
 		}
-		return list2;
+		return picked;
 	}
 
 	/// <summary>
@@ -722,13 +719,13 @@ public class MathUtils
 	/// </summary>
 	public static bool IsInHorizontalFan(Vector3 targetPos, Vector3 center, Vector3 dir, float angle, float radius)
 	{
-		Vector3 dir2 = targetPos - center;
-		dir2.y = 0f;
-		if (dir2.sqrMagnitude > radius * radius)
+		Vector3 toTarget = targetPos - center;
+		toTarget.y = 0f;
+		if (toTarget.sqrMagnitude > radius * radius)
 		{
 			return false;
 		}
-		return IsInHorizontalAngle(dir2, dir, angle);
+		return IsInHorizontalAngle(toTarget, dir, angle);
 	}
 
 	/// <summary>
@@ -755,7 +752,7 @@ public class MathUtils
 			return false;
 		}
 		dir2.Normalize();
-		return Vector3.Dot(dir1, dir2) >= Mathf.Cos(0.017453292f * angle);
+		return Vector3.Dot(dir1, dir2) >= Mathf.Cos(Mathf.Deg2Rad * angle);
 	}
 
 	public static float GetHorizontalAngle(Vector3 dir1, Vector3 dir2)
@@ -799,7 +796,7 @@ public class MathUtils
 	/// </summary>
 	public static int GetLinearInterpolationValue(int min, int max, float value)
 	{
-		return Mathf.RoundToInt((float)(max - min) * value + (float)min);
+		return Mathf.RoundToInt((max - min) * value + min);
 	}
 
 	public static List<T1> SelectClass<T1, T2>(List<T2> source) where T1 : class where T2 : class
@@ -821,15 +818,15 @@ public class MathUtils
 	/// </summary>
 	public static int GetDayOfWeek(int day)
 	{
-		int num = day / 7;
-		int num2 = day % 7;
-		if (num > 0 && num2 == 0)
+		int weeks = day / 7;
+		int remainder = day % 7;
+		if (weeks > 0 && remainder == 0)
 		{
 			return 7;
 		}
-		if (day != 0 && num2 != 0)
+		if (day != 0 && remainder != 0)
 		{
-			return num2;
+			return remainder;
 		}
 		return 0;
 	}
@@ -840,17 +837,17 @@ public class MathUtils
 	/// </summary>
 	public static int C(int m, int n)
 	{
-		double num = 1.0;
+		double result = 1.0;
 		if (n < m - n)
 		{
 			return C(m, m - n);
 		}
 		for (int i = 0; i < m - n; i++)
 		{
-			num *= (double)(n + i + 1);
-			num /= (double)(i + 1);
+			result *= n + i + 1;
+			result /= i + 1;
 		}
-		return (int)num;
+		return (int)result;
 	}
 
 	/// <summary>
@@ -858,8 +855,8 @@ public class MathUtils
 	/// </summary>
 	public static Rect RectTransformToWorldSpace(RectTransform rectTransform)
 	{
-		Vector2 vector = Vector2.Scale(rectTransform.rect.size, rectTransform.lossyScale);
-		return new Rect(rectTransform.position.x - vector.x / 2f, rectTransform.position.y - vector.y / 2f, vector.x, vector.y);
+		Vector2 size = Vector2.Scale(rectTransform.rect.size, rectTransform.lossyScale);
+		return new Rect(rectTransform.position.x - size.x / 2f, rectTransform.position.y - size.y / 2f, size.x, size.y);
 	}
 
 	/// <summary>
@@ -868,19 +865,19 @@ public class MathUtils
 	/// </summary>
 	public static Vector2 GetBorderPositionFromCenterToPoint(Rect rect, Vector2 point)
 	{
-		Vector2 vector = rect.max - rect.center;
-		Vector2 vector2 = point - rect.center;
-		float num = Mathf.Abs(vector2.x / vector.x);
-		float num2 = Mathf.Abs(vector2.y / vector.y);
-		if (num <= 1f && num2 <= 1f)
+		Vector2 halfSize = rect.max - rect.center;
+		Vector2 offset = point - rect.center;
+		float xRatio = Mathf.Abs(offset.x / halfSize.x);
+		float yRatio = Mathf.Abs(offset.y / halfSize.y);
+		if (xRatio <= 1f && yRatio <= 1f)
 		{
 			return Vector2.zero;
 		}
-		if (num < num2)
+		if (xRatio < yRatio)
 		{
-			return new Vector2(vector2.x / num2, (vector2.y > 0f) ? vector.y : (0f - vector.y));
+			return new Vector2(offset.x / yRatio, (offset.y > 0f) ? halfSize.y : (0f - halfSize.y));
 		}
-		return new Vector2((vector2.x > 0f) ? vector.x : (0f - vector.x), vector2.y / num);
+		return new Vector2((offset.x > 0f) ? halfSize.x : (0f - halfSize.x), offset.y / xRatio);
 	}
 
 	/// <summary>
@@ -889,12 +886,12 @@ public class MathUtils
 	/// </summary>
 	public static void Shuffle<T>(ref List<T> data)
 	{
-		List<T> list = new List<T>();
-		list.AddRange(data);
+		List<T> remaining = new List<T>();
+		remaining.AddRange(data);
 		for (int i = 0; i < data.Count; i++)
 		{
-			data[i] = list[UnityEngine.Random.Range(0, list.Count)];
-			list.Remove(data[i]);
+			data[i] = remaining[UnityEngine.Random.Range(0, remaining.Count)];
+			remaining.Remove(data[i]);
 		}
 	}
 
@@ -905,15 +902,15 @@ public class MathUtils
 	/// </summary>
 	public static float GetFloatByDecimal(float value, int attrDecimal)
 	{
-		float num = Mathf.Pow(10f, 1f + (float)attrDecimal);
-		int num2 = Mathf.FloorToInt(value * num);
-		int num3 = num2 % 10;
-		if (num3 > 0)
+		float scale = Mathf.Pow(10f, 1f + attrDecimal);
+		int scaled = Mathf.FloorToInt(value * scale);
+		int lastDigit = scaled % 10;
+		if (lastDigit > 0)
 		{
-			num2 += 10;
+			scaled += 10;
 		}
-		num2 -= num3;
-		return (float)num2 / num;
+		scaled -= lastDigit;
+		return scaled / scale;
 	}
 
 	/// <summary>
@@ -926,12 +923,12 @@ public class MathUtils
 		{
 			return from;
 		}
-		Vector3 vector = to - from;
-		Vector3 vector2 = (stiffness * vector - damping * speed) / mass;
-		speed += vector2 * deltaTime;
-		Vector3 vector3 = from + speed * deltaTime;
-		speed = (vector3 - from) / deltaTime;
-		return vector3;
+		Vector3 toTarget = to - from;
+		Vector3 acceleration = (stiffness * toTarget - damping * speed) / mass;
+		speed += acceleration * deltaTime;
+		Vector3 next = from + speed * deltaTime;
+		speed = (next - from) / deltaTime;
+		return next;
 	}
 
 	public static float SpringLerp(float from, float to, float mass, float stiffness, float damping, ref float speed, float deltaTime)
@@ -940,11 +937,11 @@ public class MathUtils
 		{
 			return from;
 		}
-		float num = to - from;
-		float num2 = (stiffness * num - damping * speed) / mass;
-		speed += num2 * deltaTime;
-		float num3 = from + speed * deltaTime;
-		speed = (num3 - from) / deltaTime;
-		return num3;
+		float toTarget = to - from;
+		float acceleration = (stiffness * toTarget - damping * speed) / mass;
+		speed += acceleration * deltaTime;
+		float next = from + speed * deltaTime;
+		speed = (next - from) / deltaTime;
+		return next;
 	}
 }

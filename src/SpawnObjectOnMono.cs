@@ -15,8 +15,8 @@ namespace Cyrivan
 
 		void Start()
 		{
-			var obj = Instantiate(prefab, transform);
-			OnObjectCreated?.Invoke(obj);
+			var spawned = Instantiate(prefab, transform);
+			OnObjectCreated?.Invoke(spawned);
 		}
 	}
 }

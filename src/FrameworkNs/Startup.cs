@@ -18,7 +18,7 @@ namespace Cyrivan.FrameworkNs
 		}
 
 		private static List<ModuleBase> modules;
-		private static int loading;
+		private static int pendingLoads;
 
 		internal static MonoBehaviour Runner { get; private set; }
 
@@ -54,10 +54,10 @@ namespace Cyrivan.FrameworkNs
 		{
 			foreach (var routine in routines)
 			{
-				loading++;
+				pendingLoads++;
 				Runner.StartCoroutine(RunLoad(routine));
 			}
-			while (loading > 0)
+			while (pendingLoads > 0)
 			{
 				EngineLoop.Step();
 			}
@@ -66,7 +66,7 @@ namespace Cyrivan.FrameworkNs
 		private static IEnumerator RunLoad(IEnumerator routine)
 		{
 			yield return routine;
-			loading--;
+			pendingLoads--;
 		}
 
 		public static void Tick(int frames)

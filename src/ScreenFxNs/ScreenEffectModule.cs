@@ -19,7 +19,6 @@ namespace Cyrivan.ScreenFxNs
             var operation = provider.LoadAssetAsync<ScreenEffectScriptableObject>("ScreenEffectSetting", 1000);
             yield return operation;
             setting = operation.GetAsset();
-            yield break;
         }
 
         /// <summary>
@@ -41,8 +40,7 @@ namespace Cyrivan.ScreenFxNs
         {
             // Destroy is called even when no raindrop is playing, with a null handle.
             Module<FxModule>.Self.Destroy(rainDropHandle);
-            if (rainDropHandle != null)
-                rainDropHandle = null;
+            rainDropHandle = null;
         }
 
         /// <summary>
