@@ -24,8 +24,8 @@ namespace Cyrivan.AnimalCardFight
 	}
 
 	/// <summary>
-	/// none is -1, so a default value is deuce (0), not none; the same holds for DialogueType and
-	/// SettlementType.
+	/// none is -1, so a default value is deuce (0), not none; likewise default(DialogueType) is
+	/// prologue and default(SettlementType) is deuce.
 	/// </summary>
 	public enum CurrentSettlementType
 	{

@@ -3,10 +3,7 @@ namespace Cyrivan.ClashDetectNs
     public interface IClashObserver
     {
         void OnClashDetected(ClashTarget clashTarget, HitResult hitResult, PartInfo partInfo);
-        /// <summary>
-        /// Takes a FactionHandle, the same type that IFactionProvider.GetFaction returns.
-        /// </summary>
-        bool IsFriend(FactionHandle factionId);
+        bool IsFriend(FactionHandle faction);
     }
 
     public interface IFactionProvider

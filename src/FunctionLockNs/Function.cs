@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using UnityEngine;
 
-using Cyrivan.FunctionLockNs;
-
 ///解锁功能枚举
 namespace Cyrivan.FunctionLockNs
 {

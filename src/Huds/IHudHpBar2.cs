@@ -31,7 +31,7 @@ namespace Cyrivan.Huds
 
 		bool GetIconLevelOk();
 	}
-	public interface IHudHpBar2WithTween : IHudHpBar2, IHud, IIndicatorHudPos
+	public interface IHudHpBar2WithTween : IHudHpBar2
 	{
 		/// <summary>
 		/// The argument says which tween to play, either ScaleInOut or Shake.

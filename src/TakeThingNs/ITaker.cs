@@ -30,7 +30,7 @@ namespace Cyrivan.TakeThingNs
         /// <summary>
         /// Both out parameters must be assigned on every path of an implementation.
         /// </summary>
-        void GetTransInfo(out Vector3 pos,out Quaternion quaternion);
+        void GetTransInfo(out Vector3 pos, out Quaternion rot);
 
         //事件
         //暂时不支持在中间等待中止（中途可以放下，不会触发OnPutDown）

@@ -41,11 +41,11 @@ namespace Cyrivan.TrainNs
 	[System.Serializable]
 	public struct TrainSchedule
 	{
+		[Header("启用星期 0-6 0是星期天")]
+		public bool allWeeks;
 		/// <summary>
 		/// Week 0 is Sunday, matching the numbering of System.DayOfWeek.
 		/// </summary>
-		[Header("启用星期 0-6 0是星期天")]
-		public bool allWeeks;
 		public int week;
 
 		[Header("运行计划表（至少2个）")]
