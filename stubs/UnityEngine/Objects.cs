@@ -677,10 +677,10 @@ namespace UnityEngine
 			}
 			GameObject root = original is GameObject g ? g : ((Component)original).m_GameObject;
 			Dictionary<object, object> map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
-			List<Component> pairs = new List<Component>();
-			GameObject copy = CopyTree(root, map, pairs);
+			List<Component> sourceComponents = new List<Component>();
+			GameObject copy = CopyTree(root, map, sourceComponents);
 			copy.m_Name = root.m_Name + "(Clone)";
-			foreach (Component c in pairs)
+			foreach (Component c in sourceComponents)
 			{
 				SerializedFields.CopyFields(c, (Component)map[c], map, 0);
 			}
@@ -708,7 +708,7 @@ namespace UnityEngine
 			return (Object)map[original];
 		}
 
-		private static GameObject CopyTree(GameObject source, Dictionary<object, object> map, List<Component> pairs)
+		private static GameObject CopyTree(GameObject source, Dictionary<object, object> map, List<Component> sourceComponents)
 		{
 			GameObject copy = new GameObject(source.m_Name, true);
 			copy.m_IsAsset = false;
@@ -733,11 +733,11 @@ namespace UnityEngine
 				cc.m_GameObject = copy;
 				copy.m_Components.Add(cc);
 				map[c] = cc;
-				pairs.Add(c);
+				sourceComponents.Add(c);
 			}
 			foreach (Transform child in st.m_Children)
 			{
-				GameObject childCopy = CopyTree(child.m_GameObject, map, pairs);
+				GameObject childCopy = CopyTree(child.m_GameObject, map, sourceComponents);
 				childCopy.m_Transform.m_Parent = ct;
 				ct.m_Children.Add(childCopy.m_Transform);
 			}

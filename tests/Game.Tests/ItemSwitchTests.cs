@@ -39,10 +39,7 @@ namespace Game.Tests
 			Assert.Equal(OpenNameId, five.GetComponent<PlayerTarget>().NameId);
 
 			Module<InputModule>.Self.Target = five.GetComponent<PlayerTarget>();
-			Input.SetKey(KeyCode.E, true);
-			Startup.Tick(1);
-			Input.SetKey(KeyCode.E, false);
-			Startup.Tick(1);
+			Scene.Interact();
 
 			Assert.Equal(1, five.GetComponent<ItemSwitch>().State);
 			Assert.Equal(1, switchedOn);

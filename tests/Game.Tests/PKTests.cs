@@ -21,58 +21,58 @@ namespace Game.Tests
 		public void DuelParticipantsMovePlaceAnimateAndLendAttributes()
 		{
 			Scene.StartGame();
-			var a = new PKCharacter(1, PKRole.Sponsor);
-			var b = new PKCharacter(2, PKRole.Recipient);
-			var actorA = Module<ActorMgr>.Self.GetActor(1);
-			Assert.Equal("Aldo", a.ActorName);
-			Assert.Equal(15, b.ActorLevel);
+			var sponsor = new PKCharacter(1, PKRole.Sponsor);
+			var recipient = new PKCharacter(2, PKRole.Recipient);
+			var sponsorActor = Module<ActorMgr>.Self.GetActor(1);
+			Assert.Equal("Aldo", sponsor.ActorName);
+			Assert.Equal(15, recipient.ActorLevel);
 
-			a.MoveTo(new Vector3(0f, 0f, 4f));
+			sponsor.MoveTo(new Vector3(0f, 0f, 4f));
 			Startup.Tick(15);
-			Assert.True(actorA.IsActionRunning(ActionType.Move));
-			Assert.InRange(a.Pos.z, 1f, 3f);
+			Assert.True(sponsorActor.IsActionRunning(ActionType.Move));
+			Assert.InRange(sponsor.Pos.z, 1f, 3f);
 			Startup.Tick(30);
-			Assert.False(actorA.IsActionRunning(ActionType.Move));
-			Assert.True((new Vector3(0f, 0f, 4f) - a.Pos).magnitude <= 0.1f);
+			Assert.False(sponsorActor.IsActionRunning(ActionType.Move));
+			Assert.True((new Vector3(0f, 0f, 4f) - sponsor.Pos).magnitude <= 0.1f);
 
-			b.SetWaitArea(Module<SceneInfoMgr>.Self.GetInfoByName<SceneAreaInst>("PK_RecipientArea"), 1);
-			Assert.True(b.TryGetPosAndRot(out Vector3 pos, out Vector3 rot));
-			b.Translate(AdditiveScene.Main, pos, rot);
+			recipient.SetWaitArea(Module<SceneInfoMgr>.Self.GetInfoByName<SceneAreaInst>("PK_RecipientArea"), 1);
+			Assert.True(recipient.TryGetPosAndRot(out Vector3 pos, out Vector3 rot));
+			recipient.Translate(AdditiveScene.Main, pos, rot);
 			Startup.Tick(1);
-			AssertNear(new Vector3(3f, 0f, 22f), b.Pos);
-			AssertNear(new Vector3(0f, 270f, 0f), b.Rot);
-			b.SetLevel(16);
-			b.OnSave();
-			Assert.Equal(16, b.Data.lvl);
-			Assert.Equal(AdditiveScene.Main, b.Data.scene);
-			AssertNear(b.Pos, b.Data.pos);
-			AssertNear(b.Rot, b.Data.rot);
+			AssertNear(new Vector3(3f, 0f, 22f), recipient.Pos);
+			AssertNear(new Vector3(0f, 270f, 0f), recipient.Rot);
+			recipient.SetLevel(16);
+			recipient.OnSave();
+			Assert.Equal(16, recipient.Data.lvl);
+			Assert.Equal(AdditiveScene.Main, recipient.Data.scene);
+			AssertNear(recipient.Pos, recipient.Data.pos);
+			AssertNear(recipient.Rot, recipient.Data.rot);
 
-			a.RotateTo(new Vector3(1f, 0f, 0f));
+			sponsor.RotateTo(new Vector3(1f, 0f, 0f));
 			Startup.Tick(30);
-			AssertNear(new Vector3(0f, 90f, 0f), a.Rot);
+			AssertNear(new Vector3(0f, 90f, 0f), sponsor.Rot);
 
-			a.PlayAnim("Cheer");
+			sponsor.PlayAnim("Cheer");
 			Startup.Tick(1);
-			Assert.True(a.IsPlayAnim());
-			Assert.True(a.IsAnimRunning("Cheer"));
+			Assert.True(sponsor.IsPlayAnim());
+			Assert.True(sponsor.IsAnimRunning("Cheer"));
 			Startup.Tick(45);
-			Assert.False(a.IsPlayAnim());
+			Assert.False(sponsor.IsPlayAnim());
 
-			actorA.SetAttr(ActorRunTimeAttrType.Hp, 120f);
-			a.RecoverHP();
-			Assert.Equal(500f, a.HP);
-			a.ApplyTempAttr(2);
-			Assert.Equal(800f, a.HPMax);
-			a.RecoverHP();
-			Assert.Equal(800f, a.HP);
-			a.RemoveTempAttr(2);
-			Assert.Equal(500f, a.HPMax);
-			Assert.Equal(800f, b.HPMax);
+			sponsorActor.SetAttr(ActorRunTimeAttrType.Hp, 120f);
+			sponsor.RecoverHP();
+			Assert.Equal(500f, sponsor.HP);
+			sponsor.ApplyTempAttr(2);
+			Assert.Equal(800f, sponsor.HPMax);
+			sponsor.RecoverHP();
+			Assert.Equal(800f, sponsor.HP);
+			sponsor.RemoveTempAttr(2);
+			Assert.Equal(500f, sponsor.HPMax);
+			Assert.Equal(800f, recipient.HPMax);
 
-			actorA.isRiding = true;
-			a.GetoffRidable();
-			Assert.False(a.Ridding);
+			sponsorActor.isRiding = true;
+			sponsor.GetoffRidable();
+			Assert.False(sponsor.Ridding);
 			Startup.Terminate();
 		}
 
@@ -80,19 +80,19 @@ namespace Game.Tests
 		public void HpAtOrBelowOnePointOneReadsZeroAndFailsTheParticipant()
 		{
 			Scene.StartGame();
-			var a = new PKCharacter(1, PKRole.Sponsor);
-			var actorA = Module<ActorMgr>.Self.GetActor(1);
-			a.SetResult(PKResult.Success);
+			var sponsor = new PKCharacter(1, PKRole.Sponsor);
+			var sponsorActor = Module<ActorMgr>.Self.GetActor(1);
+			sponsor.SetResult(PKResult.Success);
 
-			actorA.SetAttr(ActorRunTimeAttrType.Hp, 1.2f);
-			a.OnUpdate();
-			Assert.Equal(1.2f, a.HP);
-			Assert.Equal(PKResult.Success, a.Result);
+			sponsorActor.SetAttr(ActorRunTimeAttrType.Hp, 1.2f);
+			sponsor.OnUpdate();
+			Assert.Equal(1.2f, sponsor.HP);
+			Assert.Equal(PKResult.Success, sponsor.Result);
 
-			actorA.SetAttr(ActorRunTimeAttrType.Hp, 1.1f);
-			Assert.Equal(0f, a.HP);
-			a.OnUpdate();
-			Assert.Equal(PKResult.Failure, a.Result);
+			sponsorActor.SetAttr(ActorRunTimeAttrType.Hp, 1.1f);
+			Assert.Equal(0f, sponsor.HP);
+			sponsor.OnUpdate();
+			Assert.Equal(PKResult.Failure, sponsor.Result);
 			Startup.Terminate();
 		}
 	}
