@@ -875,9 +875,9 @@ public class MathUtils
 		}
 		if (xRatio < yRatio)
 		{
-			return new Vector2(offset.x / yRatio, (offset.y > 0f) ? halfSize.y : (0f - halfSize.y));
+			return new Vector2(offset.x / yRatio, (offset.y > 0f) ? halfSize.y : -halfSize.y);
 		}
-		return new Vector2((offset.x > 0f) ? halfSize.x : (0f - halfSize.x), offset.y / xRatio);
+		return new Vector2((offset.x > 0f) ? halfSize.x : -halfSize.x, offset.y / xRatio);
 	}
 
 	/// <summary>
